@@ -1,0 +1,85 @@
+using System.Collections.Generic;
+using System.IO;
+using System.Windows.Forms;
+using Xunit;
+using static MC_300.Tests.App;
+
+namespace MC_300.Tests
+{
+    public class FirmwareTests
+    {
+        [Fact]
+        public void LoadFileTakesAGoodHexFileAndRefusesABadChecksum()
+        {
+            Run((main, drive) =>
+            {
+                updata_form page = Page<updata_form>(main, "UpdateBtn");
+                Click(page, "Updata");
+                Assert.Equal("Please load the file.", Text(page, "updata_status"));
+
+                string good = Hex.File(new float[256], 4);
+                string bad = Hex.File(new float[256], 4);
+                File.WriteAllText(bad, File.ReadAllText(bad).Replace(":10400000000102", ":10400000000103"));
+                Assert.Empty(Click(page, "Loadfile", bad));
+                Assert.Equal("File Load Error。", Text(page, "updata_status"));
+                Click(page, "Updata");
+                Assert.Equal("Please load the file.", Text(page, "updata_status"));
+
+                Assert.Empty(Click(page, "Loadfile", good));
+                Assert.Equal("File Load OK。", Text(page, "updata_status"));
+                Assert.Equal(good, Text(page, "firmwarepath"));
+            });
+        }
+
+        /// <summary>
+        /// The drive's word 0 is 0, so the calibration region is programmed too. The
+        /// file's records outside both regions are dropped: only the 256 calibration and 32
+        /// application blocks are sent.
+        /// </summary>
+        [Fact]
+        public void UpdateProgramsTheFileThroughTheBootloader()
+        {
+            Run((main, drive) =>
+            {
+                updata_form page = Page<updata_form>(main, "UpdateBtn");
+                List<string> steps = new List<string>();
+                Find<Label>(page, "updata_status").TextChanged += (sender, e) => steps.Add(Text(page, "updata_status"));
+                float[] table = new float[256];
+                table[64] = 302;
+                Click(page, "Loadfile", Hex.File(table, 32));
+                Click(page, "Updata");
+
+                Assert.Equal("Quit boot OK。", Text(page, "updata_status"));
+                Assert.Contains("Entry Boot。", steps);
+                Assert.Contains("Program Data50%。", steps);
+                Assert.Contains("CheckSum Data OK。", steps);
+                Assert.Contains("Programe App96%。", steps);
+                Assert.Contains("CheckSum App OK。", steps);
+                Assert.Equal(256 + 32, drive.Count("0xB3"));
+
+                Click(page, "ReadDataBtn");
+                Assert.Equal("302", Text(page, "MotorID"));
+            });
+        }
+
+        [Fact]
+        public void UpdateLeavesTheCalibrationWhenTheDrivesWord0IsSet()
+        {
+            Run((main, drive) =>
+            {
+                updata_form page = Page<updata_form>(main, "UpdateBtn");
+                float[] table = (float[])main_form.CalData.Clone();
+                table[0] = 1;
+                table[64] = 303;
+                Click(page, "button2", Hex.File(table, 0));
+                Click(page, "Loadfile", Hex.File(new float[256], 32));
+                Click(page, "Updata");
+
+                Assert.Equal("Quit boot OK。", Text(page, "updata_status"));
+                Assert.Equal(32, drive.Count("0xB3"));
+                Click(page, "ReadDataBtn");
+                Assert.Equal("303", Text(page, "MotorID"));
+            });
+        }
+    }
+}

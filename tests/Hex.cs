@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Text;
+
+namespace MC_300.Tests
+{
+    /// <summary>Intel HEX files for the Update page, written to a temporary .hex path.</summary>
+    public static class Hex
+    {
+        public static string Record(int address, int type, params byte[] data)
+        {
+            byte[] bytes = new byte[] { (byte)data.Length, (byte)(address >> 8), (byte)address, (byte)type }.Concat(data).ToArray();
+            return ":" + BitConverter.ToString(bytes).Replace("-", "") + ((-bytes.Sum(b => b)) & 0xFF).ToString("X2") + "\n";
+        }
+
+        /// <summary>
+        /// The table at 0x10003000 and appRecords 16-byte application records at 0x10004000, with
+        /// a record before the first 04 record (address 0x00003000) and one past the application
+        /// region (0x10020000): both lie outside the flash.
+        /// </summary>
+        public static string File(float[] table, int appRecords)
+        {
+            StringBuilder text = new StringBuilder(Record(0x3000, 0, Enumerable.Repeat((byte)0x11, 16).ToArray()));
+            text.Append(Record(0, 4, 0x10, 0x00));
+            byte[] bytes = table.SelectMany(BitConverter.GetBytes).ToArray();
+            for (int i = 0; i < bytes.Length; i += 16)
+            {
+                text.Append(Record(0x3000 + i, 0, bytes.Skip(i).Take(16).ToArray()));
+            }
+            for (int i = 0; i < appRecords; i++)
+            {
+                text.Append(Record(0x4000 + 16 * i, 0, Enumerable.Range(i, 16).Select(b => (byte)b).ToArray()));
+            }
+            text.Append(Record(0, 4, 0x10, 0x02) + Record(0, 0, Enumerable.Repeat((byte)0x22, 16).ToArray()) + ":00000001FF\n");
+            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".hex");
+            System.IO.File.WriteAllText(path, text.ToString());
+            return path;
+        }
+    }
+}
