@@ -5,4 +5,4 @@ set -e
 cd "$(dirname "$0")"
 mkdir -p stubs/bin
 gcc -shared -fPIC -o stubs/bin/serial_shim.so stubs/serial_shim.c -ldl
-LD_PRELOAD=$PWD/stubs/bin/serial_shim.so xvfb-run -a dotnet test tests
+LD_PRELOAD=$PWD/stubs/bin/serial_shim.so timeout 1500 xvfb-run -a dotnet test tests

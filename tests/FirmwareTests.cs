@@ -17,8 +17,8 @@ namespace MC_300.Tests
                 Click(page, "Updata");
                 Assert.Equal("Please load the file.", Text(page, "updata_status"));
 
-                string good = Hex.File(new float[256], 4);
-                string bad = Hex.File(new float[256], 4);
+                string good = Hex.File(drive, new float[256], 4);
+                string bad = Hex.File(drive, new float[256], 4);
                 File.WriteAllText(bad, File.ReadAllText(bad).Replace(":10400000000102", ":10400000000103"));
                 Assert.Empty(Click(page, "Loadfile", bad));
                 Assert.Equal("File Load Error。", Text(page, "updata_status"));
@@ -46,7 +46,7 @@ namespace MC_300.Tests
                 Find<Label>(page, "updata_status").TextChanged += (sender, e) => steps.Add(Text(page, "updata_status"));
                 float[] table = new float[256];
                 table[64] = 302;
-                Click(page, "Loadfile", Hex.File(table, 32));
+                Click(page, "Loadfile", Hex.File(drive, table, 32));
                 Click(page, "Updata");
 
                 Assert.Equal("Quit boot OK。", Text(page, "updata_status"));
@@ -71,8 +71,8 @@ namespace MC_300.Tests
                 float[] table = (float[])main_form.CalData.Clone();
                 table[0] = 1;
                 table[64] = 303;
-                Click(page, "button2", Hex.File(table, 0));
-                Click(page, "Loadfile", Hex.File(new float[256], 32));
+                Click(page, "button2", Hex.File(drive, table, 0));
+                Click(page, "Loadfile", Hex.File(drive, new float[256], 32));
                 Click(page, "Updata");
 
                 Assert.Equal("Quit boot OK。", Text(page, "updata_status"));

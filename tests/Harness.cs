@@ -19,7 +19,8 @@ namespace MC_300.Tests
     /// <summary>The drive stand-in on one end of a socat pty pair; Port is the other end.</summary>
     public sealed class Drive : IDisposable
     {
-        private readonly string dir = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
+        /// <summary>A temporary folder, deleted with the stand-in: the pty links and the test's files.</summary>
+        public readonly string Folder = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName());
         private readonly Process socat;
         private readonly Process drive;
         public readonly string Port;
@@ -28,17 +29,27 @@ namespace MC_300.Tests
 
         public Drive(string options)
         {
-            Directory.CreateDirectory(dir);
-            Port = Path.Combine(dir, "port");
-            string end = Path.Combine(dir, "drive");
+            Directory.CreateDirectory(Folder);
+            Port = Path.Combine(Folder, "port");
+            string end = Path.Combine(Folder, "drive");
             socat = Process.Start(new ProcessStartInfo("socat", "pty,raw,echo=0,link=" + end + " pty,raw,echo=0,link=" + Port) { UseShellExecute = false });
-            App.WaitFor(() => File.Exists(Port) && File.Exists(end), "the socat pty pair");
-            string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/drive/bin/Debug/net48/drive.exe");
-            drive = new Process();
-            drive.StartInfo = new ProcessStartInfo("mono", exe + " " + end + " --version 0x00010203 " + options) { UseShellExecute = false, RedirectStandardOutput = true };
-            drive.OutputDataReceived += (sender, e) => { lock (Commands) { if (e.Data != null) Commands.Add(e.Data); } };
-            drive.Start();
-            drive.BeginOutputReadLine();
+            try
+            {
+                App.WaitFor(() => File.Exists(Port) && File.Exists(end), "the socat pty pair");
+                string exe = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../../stubs/drive/bin/Debug/net48/drive.exe");
+                Process process = new Process();
+                process.StartInfo = new ProcessStartInfo("mono", exe + " " + end + " --version 0x00010203 " + options) { UseShellExecute = false, RedirectStandardOutput = true };
+                process.OutputDataReceived += (sender, e) => { lock (Commands) { if (e.Data != null) Commands.Add(e.Data); } };
+                process.Start();
+                drive = process;
+                drive.BeginOutputReadLine();
+                App.WaitFor(() => { lock (Commands) { return Commands.Count > 0; } }, "the drive stand-in to listen");
+            }
+            catch
+            {
+                Dispose();
+                throw;
+            }
         }
 
         public int Count(string command)
@@ -52,7 +63,7 @@ namespace MC_300.Tests
         /// <summary>Ends the stand-in, leaving the port open with nothing answering.</summary>
         public void Stop()
         {
-            if (!drive.HasExited)
+            if (drive != null && !drive.HasExited)
             {
                 drive.Kill();
                 drive.WaitForExit(5000);
@@ -62,9 +73,12 @@ namespace MC_300.Tests
         public void Dispose()
         {
             Stop();
-            socat.Kill();
-            socat.WaitForExit(5000);
-            Directory.Delete(dir, true);
+            if (!socat.HasExited)
+            {
+                socat.Kill();
+                socat.WaitForExit(5000);
+            }
+            Directory.Delete(Folder, true);
         }
     }
 
@@ -112,6 +126,10 @@ namespace MC_300.Tests
                     {
                         main.Close();
                         main.Dispose();
+                        // libgdiplus text is not thread-safe: the fonts of this window are
+                        // finalized now, not while a later test's PID page draws its labels.
+                        GC.Collect();
+                        GC.WaitForPendingFinalizers();
                         done.Set();
                     }
                 });
@@ -207,24 +225,42 @@ namespace MC_300.Tests
         }
 
         /// <summary>
-        /// Waits for the PID page's next poll: its commands go out only within 20 ms of one.
+        /// Presses a PID page command button until the drive takes the command, as a user presses
+        /// again: the page sends it only within 20 ms after a poll and otherwise does nothing.
         /// </summary>
-        public static void NextPoll(pid_params_form page)
+        public static void Command(pid_params_form page, Drive drive, string button, string command)
         {
-            Type(page, "MotTemp", "");
-            WaitFor(() => Text(page, "MotTemp") == "40", "a poll");
+            int before = drive.Count(command);
+            for (int i = 0; i < 5; i++)
+            {
+                Click(page, button);
+                if (Within(() => drive.Count(command) > before, 300))
+                {
+                    return;
+                }
+            }
+            Assert.True(false, button + " did not reach the drive");
         }
 
         /// <summary>Lets the UI run until condition holds; fails after 5 seconds.</summary>
         public static void WaitFor(Func<bool> condition, string what)
         {
+            Assert.True(Within(condition, 5000), "timed out waiting for " + what);
+        }
+
+        private static bool Within(Func<bool> condition, int milliseconds)
+        {
             Stopwatch watch = Stopwatch.StartNew();
             while (!condition())
             {
-                Assert.True(watch.ElapsedMilliseconds < 5000, "timed out waiting for " + what);
+                if (watch.ElapsedMilliseconds > milliseconds)
+                {
+                    return false;
+                }
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+            return true;
         }
     }
 }

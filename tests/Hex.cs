@@ -5,7 +5,7 @@ using System.Text;
 
 namespace MC_300.Tests
 {
-    /// <summary>Intel HEX files for the Update page, written to a temporary .hex path.</summary>
+    /// <summary>Intel HEX files for the Update page.</summary>
     public static class Hex
     {
         public static string Record(int address, int type, params byte[] data)
@@ -19,7 +19,7 @@ namespace MC_300.Tests
         /// a record before the first 04 record (address 0x00003000) and one past the application
         /// region (0x10020000): both lie outside the flash.
         /// </summary>
-        public static string File(float[] table, int appRecords)
+        public static string File(Drive drive, float[] table, int appRecords)
         {
             StringBuilder text = new StringBuilder(Record(0x3000, 0, Enumerable.Repeat((byte)0x11, 16).ToArray()));
             text.Append(Record(0, 4, 0x10, 0x00));
@@ -33,7 +33,7 @@ namespace MC_300.Tests
                 text.Append(Record(0x4000 + 16 * i, 0, Enumerable.Range(i, 16).Select(b => (byte)b).ToArray()));
             }
             text.Append(Record(0, 4, 0x10, 0x02) + Record(0, 0, Enumerable.Repeat((byte)0x22, 16).ToArray()) + ":00000001FF\n");
-            string path = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".hex");
+            string path = Path.Combine(drive.Folder, Path.GetRandomFileName() + ".hex");
             System.IO.File.WriteAllText(path, text.ToString());
             return path;
         }

@@ -50,9 +50,8 @@ namespace MC_300.Tests
             Run((main, drive) =>
             {
                 pid_params_form pid = Page<pid_params_form>(main, "PidBtn");
-                NextPoll(pid);
                 Type(pid, "PosRef", "90");
-                Click(pid, "SendPos");
+                Command(pid, drive, "SendPos", "0xC0");
                 WaitFor(() => Text(pid, "MotorPos") == "90.0", "the drive at 90");
 
                 app_params_form page = Page<app_params_form>(main, "AppBtn");
@@ -88,7 +87,7 @@ namespace MC_300.Tests
                 updata_form page = Page<updata_form>(main, "UpdateBtn");
                 float[] table = (float[])main_form.CalData.Clone();
                 table[64] = 301;
-                Assert.Equal(new[] { "Write Data Success." }, Click(page, "button2", Hex.File(table, 0)));
+                Assert.Equal(new[] { "Write Data Success." }, Click(page, "button2", Hex.File(drive, table, 0)));
                 Assert.Equal("Restore Factory Setting OK.", Text(page, "updata_status"));
 
                 main_form.CalData[64] = 0;
@@ -118,7 +117,7 @@ namespace MC_300.Tests
                 Assert.Equal(new[] { "Data cannot be null.", "Write Data Failure." }, Click(app, "WriteDataBtn"));
 
                 updata_form page = Page<updata_form>(main, "UpdateBtn");
-                Click(page, "Loadfile", Hex.File(new float[256], 1));
+                Click(page, "Loadfile", Hex.File(drive, new float[256], 1));
                 Click(page, "Updata");
                 Assert.Equal("Entry Boot Error。", Text(page, "updata_status"));
                 Assert.True(Find<Button>(page, "Updata").Enabled);

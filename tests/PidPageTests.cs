@@ -15,15 +15,15 @@ namespace MC_300.Tests
             {
                 pid_params_form page = Page<pid_params_form>(main, "PidBtn");
                 WaitFor(() => Text(page, "BattVolt") == "24.0" && Text(page, "MotTemp") == "40", "the first poll");
-                NextPoll(page);
                 Type(page, "SpeedRef", "100");
-                Click(page, "SendSpeed");
+                Command(page, drive, "SendSpeed", "0xC1");
                 WaitFor(() => Text(page, "MotorSpeed") == "100.000", "speed 100");
-                float angle = float.Parse(Text(page, "MotorPos"));
-                WaitFor(() => float.Parse(Text(page, "MotorPos")) > angle, "the angle to climb");
+                float angle = 0;
+                WaitFor(() => float.TryParse(Text(page, "MotorPos"), out angle), "an angle");
+                WaitFor(() => float.TryParse(Text(page, "MotorPos"), out float now) && now > angle, "the angle to climb");
 
                 Page<motor_params_form>(main, "MotorBtn");
-                Assert.Equal(1, drive.Count("0xCF"));
+                WaitFor(() => drive.Count("0xCF") == 1, "the drive to receive Stop");
                 Type(page, "MotTemp", "left");
                 Thread.Sleep(200);
                 Application.DoEvents();
@@ -37,14 +37,12 @@ namespace MC_300.Tests
             Run((main, drive) =>
             {
                 pid_params_form page = Page<pid_params_form>(main, "PidBtn");
-                WaitFor(() => main.FaultStates.Text == "Hardware Over Current", "the first fault");
-                Assert.Equal(Color.Red, main.FaultStates.ForeColor);
+                WaitFor(() => main.FaultStates.Text == "Hardware Over Current" && main.FaultStates.ForeColor == Color.Red, "the first fault in red");
                 WaitFor(() => main.FaultStates.Text == "Low Voltage", "the second fault");
                 WaitFor(() => main.FaultStates.Text == "Hardware Over Current", "the first fault again");
 
-                Click(page, "ResetBtn");
-                WaitFor(() => main.FaultStates.Text == "Motor OK", "Motor OK");
-                Assert.Equal(Color.SpringGreen, main.FaultStates.ForeColor);
+                Command(page, drive, "ResetBtn", "0xC4");
+                WaitFor(() => main.FaultStates.Text == "Motor OK" && main.FaultStates.ForeColor == Color.SpringGreen, "Motor OK in green");
             }, options: "--fault 0x0005");
         }
 
@@ -54,27 +52,24 @@ namespace MC_300.Tests
             Run((main, drive) =>
             {
                 pid_params_form page = Page<pid_params_form>(main, "PidBtn");
-                NextPoll(page);
                 Type(page, "PosRef", "90");
-                Click(page, "SendPos");
+                Command(page, drive, "SendPos", "0xC0");
                 WaitFor(() => Text(page, "MotorPos") == "90.0", "angle 90");
                 Type(page, "AccPos", "30");
-                Click(page, "AccPosBtn");
+                Command(page, drive, "AccPosBtn", "0xC0");
                 WaitFor(() => Text(page, "MotorPos") == "120.0", "angle 120");
 
                 Type(page, "IqRef", "1.5");
-                Click(page, "SendIq");
+                Command(page, drive, "SendIq", "0xC2");
                 WaitFor(() => Text(page, "PhaseCurr") == "1.500", "current 1.5");
 
                 Type(page, "SpeedRef", "100");
-                Click(page, "SendSpeed");
+                Command(page, drive, "SendSpeed", "0xC1");
                 WaitFor(() => Text(page, "MotorSpeed") == "100.000", "speed 100");
                 Type(page, "SpeedRef", "5000");
-                Click(page, "SendSpeed");
+                Command(page, drive, "SendSpeed", "0xC1");
                 Assert.Equal("100", Text(page, "SpeedRef"));
-
-                NextPoll(page);
-                Click(page, "stopBtn");
+                Command(page, drive, "stopBtn", "0xCF");
                 WaitFor(() => Text(page, "MotorSpeed") == "0.000" && Text(page, "PhaseCurr") == "0.000", "the stop");
             });
         }
@@ -85,16 +80,15 @@ namespace MC_300.Tests
             Run((main, drive) =>
             {
                 pid_params_form page = Page<pid_params_form>(main, "PidBtn");
-                NextPoll(page);
                 Type(page, "PosRef1", "45");
                 Type(page, "SpeedRef1", "10");
                 Type(page, "IqRef1", "2");
                 Type(page, "motion_kp", "300");
                 Type(page, "motion_kd", "1");
-                Click(page, "motion_cmd");
+                Command(page, drive, "motion_cmd", "0xC3");
                 Assert.Equal("255", Text(page, "motion_kp"));
                 WaitFor(() => Text(page, "MotorSpeed") == "10.000" && Text(page, "PhaseCurr") == "2.000", "the motion readouts");
-                Assert.InRange(float.Parse(Text(page, "MotorPos")), 45, 60);
+                WaitFor(() => float.TryParse(Text(page, "MotorPos"), out float angle) && angle >= 45 && angle < 60, "an angle from 45 on");
             });
         }
     }

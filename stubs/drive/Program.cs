@@ -2,7 +2,8 @@
 // given on its command line and answers MC_300's frames from what it was sent and what it holds:
 // a 4 KB calibration flash (its first 1 KB is the parameter table) loaded from factory.hex beside
 // the program, an application flash, a bootloader state, and a motor whose speed, position and
-// current follow the commands. It prints each command it takes, except the 0xC8 polls.
+// current follow the commands. It prints a line once it listens, then each command it takes
+// except the 0xC8 polls.
 // Usage: mono drive.exe <port> [--version N] [--fault BITS]   (BITS as 0x0005 or 5)
 using System;
 using System.Diagnostics;
@@ -46,6 +47,7 @@ namespace drive
 
             port = new SerialPort(args[0], 115200, Parity.None, 8, StopBits.One);
             port.Open();
+            Console.WriteLine("drive: listening on " + args[0]);
             while (true)
             {
                 if (frame.RxframeAddByte((byte)port.ReadByte()))
