@@ -32,9 +32,9 @@ namespace MC_300.Tests
         }
 
         /// <summary>
-        /// The drive's word 0 is 0, so the calibration region is programmed too. The
-        /// file's records outside both regions are dropped: only the 256 calibration and 32
-        /// application blocks are sent.
+        /// The drive's word 0 is 0, so the calibration region is programmed too. The file's
+        /// records outside both regions are dropped: only the 256 calibration and 32 application
+        /// blocks are sent.
         /// </summary>
         [Fact]
         public void UpdateProgramsTheFileThroughTheBootloader()

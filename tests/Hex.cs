@@ -15,14 +15,13 @@ namespace MC_300.Tests
         }
 
         /// <summary>
-        /// The table at 0x10003000 and appRecords 16-byte application records at 0x10004000, with
-        /// a record before the first 04 record (address 0x00003000) and one past the application
-        /// region (0x10020000): both lie outside the flash.
+        /// The table at 0x10003000 and appRecords 16-byte application records at 0x10004000, then
+        /// a record at 0x00004200 and one at 0x10020000, past the application region: both lie
+        /// outside the flash, and either taken would lengthen the application.
         /// </summary>
         public static string File(Drive drive, float[] table, int appRecords)
         {
-            StringBuilder text = new StringBuilder(Record(0x3000, 0, Enumerable.Repeat((byte)0x11, 16).ToArray()));
-            text.Append(Record(0, 4, 0x10, 0x00));
+            StringBuilder text = new StringBuilder(Record(0, 4, 0x10, 0x00));
             byte[] bytes = table.SelectMany(BitConverter.GetBytes).ToArray();
             for (int i = 0; i < bytes.Length; i += 16)
             {
@@ -32,6 +31,7 @@ namespace MC_300.Tests
             {
                 text.Append(Record(0x4000 + 16 * i, 0, Enumerable.Range(i, 16).Select(b => (byte)b).ToArray()));
             }
+            text.Append(Record(0, 4, 0x00, 0x00) + Record(0x4200, 0, Enumerable.Repeat((byte)0x11, 16).ToArray()));
             text.Append(Record(0, 4, 0x10, 0x02) + Record(0, 0, Enumerable.Repeat((byte)0x22, 16).ToArray()) + ":00000001FF\n");
             string path = Path.Combine(drive.Folder, Path.GetRandomFileName() + ".hex");
             System.IO.File.WriteAllText(path, text.ToString());

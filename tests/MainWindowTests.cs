@@ -33,6 +33,7 @@ namespace MC_300.Tests
 
                 Assert.Empty(Connect(main, drive.Port));
                 Assert.Equal(1, main_form.mCommOpenOk);
+                Assert.Equal(1, main_form.mReadCalOk);
                 Assert.False(Find<Button>(main, "OpenBtn").Enabled);
                 Assert.True(Find<Button>(main, "PidBtn").Enabled);
                 Assert.True(Find<Button>(main, "UpdateBtn").Enabled);
