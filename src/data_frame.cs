@@ -42,12 +42,18 @@ namespace MC_300
 
         public void checkTxFrame()
         {
+            Txframe[Txframelen - 1] = Sum(Txframe);
+        }
+
+        /// <summary>The low byte of the sum of cmd, len and the data bytes of a frame.</summary>
+        private static byte Sum(byte[] frame)
+        {
             byte sum = 0;
-            for (int i = 2; i < Txframelen - 1; i++)
+            for (int i = 2; i < frame[3] + 4; i++)
             {
-                sum += Txframe[i];
+                sum += frame[i];
             }
-            Txframe[Txframelen - 1] = sum;
+            return sum;
         }
 
         /// <summary>
@@ -68,12 +74,7 @@ namespace MC_300
                 return false;
             }
             index = 0;
-            byte sum = 0;
-            for (int i = 2; i < Rxframe[3] + 4; i++)
-            {
-                sum += Rxframe[i];
-            }
-            if (sum != data)
+            if (Sum(Rxframe) != data)
             {
                 return false;
             }

@@ -124,6 +124,8 @@ namespace drive
             Move();
             int offset = 0;
             byte[] flash;
+            uint start = BigEndian(d, 0);
+            uint end = BigEndian(d, 4);
             switch (cmd)
             {
                 case 0x01:
@@ -198,16 +200,16 @@ namespace drive
                     boot |= (d[0] == (byte)(seed ^ 0xA5));
                     break;
                 case 0xB2:
-                    flash = boot ? Flash(BigEndian(d, 0), BigEndian(d, 4), out offset) : null;
-                    for (uint i = 0; flash != null && i < BigEndian(d, 4) - BigEndian(d, 0); i++)
+                    flash = boot ? Flash(start, end, out offset) : null;
+                    for (uint i = 0; flash != null && i < end - start; i++)
                     {
                         flash[offset + i] = 0xFF;
                     }
                     Reply(cmd, (byte)(flash != null ? 1 : 0));
                     break;
                 case 0xB3:
-                    uint start = ((d[20] == 1) ? CalStart : AppStart) + BigEndian(d, 0);
-                    flash = boot ? Flash(start, start + 16, out offset) : null;
+                    uint address = ((d[20] == 1) ? CalStart : AppStart) + start;
+                    flash = boot ? Flash(address, address + 16, out offset) : null;
                     if (flash != null)
                     {
                         Array.Copy(d, 4, flash, offset, 16);
@@ -215,9 +217,9 @@ namespace drive
                     Reply(cmd, (byte)(flash != null ? 1 : 0));
                     break;
                 case 0xB4:
-                    flash = boot ? Flash(BigEndian(d, 0), BigEndian(d, 4), out offset) : null;
+                    flash = boot ? Flash(start, end, out offset) : null;
                     byte sum = 0;
-                    for (uint i = 0; flash != null && i < BigEndian(d, 4) - BigEndian(d, 0); i++)
+                    for (uint i = 0; flash != null && i < end - start; i++)
                     {
                         sum += flash[offset + i];
                     }
