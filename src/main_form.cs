@@ -40,6 +40,10 @@ namespace MC_300
 
         private void PageBtn_Click(object sender, EventArgs e)
         {
+            // Mono deactivates the page being left only while it holds the focus, which the
+            // clicked header button has taken; without this neither its Deactivate nor the
+            // next page's Activated would run.
+            if (ActiveMdiChild != null) ActiveControl = ActiveMdiChild;
             Form page = (Form)((Button)sender).Tag;
             page.Show();
             page.Activate();

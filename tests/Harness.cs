@@ -168,10 +168,15 @@ namespace MC_300.Tests
             return Answer(() => Find<Button>(root, button).PerformClick(), file);
         }
 
-        /// <summary>Opens a page with its button in the main window's header.</summary>
+        /// <summary>
+        /// Opens a page with its button in the main window's header, which takes the focus first as
+        /// a mouse click does.
+        /// </summary>
         public static T Page<T>(main_form main, string button) where T : Form
         {
-            Find<Button>(main, button).PerformClick();
+            Button header = Find<Button>(main, button);
+            header.Focus();
+            header.PerformClick();
             T page = main.MdiChildren.OfType<T>().Single();
             WaitFor(() => main.ActiveMdiChild == page, "the page to become active");
             return page;

@@ -13,6 +13,8 @@ namespace MC_300.Tests
         {
             Run((main, drive) =>
             {
+                // Motor Params is shown first, so that leaving PID Debug goes to a page already shown.
+                Page<motor_params_form>(main, "MotorBtn");
                 pid_params_form page = Page<pid_params_form>(main, "PidBtn");
                 WaitFor(() => Text(page, "BattVolt") == "24.0" && Text(page, "MotTemp") == "40", "the first poll");
                 Type(page, "SpeedRef", "100");
