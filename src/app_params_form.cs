@@ -33,7 +33,11 @@ namespace MC_300
 
         private void WriteDataBtn_Click(object sender, EventArgs e)
         {
-            savedata();
+            // Nothing is sent unless the fields were read and all of them taken.
+            if (!savedata())
+            {
+                return;
+            }
 
             // Cleared before the write; this form does not check it afterwards.
             main_form.mWriteCalOk = 0;
@@ -98,43 +102,56 @@ namespace MC_300
             Rlyholdduty.Text = Convert.ToString(main_form.CalData[82]);
         }
 
-        private void savedata()
+        private bool savedata()
         {
             if (show == 1)
             {
-                // The stored brake mode is the combo index, 0 for Relay and 1 for Resistor.
-                main_form.CalData[73] = Convert.ToSingle(brakeMode.SelectedIndex);//刹车模式选择
-                // Convert.ToSingle throws on empty or non-numeric text, and entries assigned
-                // before the failing field are already updated.
-                main_form.CalData[35] = Convert.ToSingle(CurrKpMax.Text);
-                main_form.CalData[36] = Convert.ToSingle(CurrKiMax.Text);
-                main_form.CalData[37] = Convert.ToSingle(SpdKpMax.Text);
-                main_form.CalData[38] = Convert.ToSingle(SpdKiMax.Text);
-                main_form.CalData[39] = Convert.ToSingle(PosKpMax.Text);
-                main_form.CalData[40] = Convert.ToSingle(PosKiMax.Text);
-                main_form.CalData[7] = Convert.ToSingle(OverVolt.Text);
-                main_form.CalData[8] = Convert.ToSingle(LowVolt.Text);
-                main_form.CalData[5] = Convert.ToSingle(MaxStallTime.Text);
-                main_form.CalData[81] = Convert.ToSingle(CurrSampRes.Text);
-                main_form.CalData[9] = Convert.ToSingle(MaxPos.Text);
-                main_form.CalData[10] = Convert.ToSingle(MinPos.Text);
-                main_form.CalData[20] = Convert.ToSingle(PosPlayAcc.Text);
-                main_form.CalData[21] = Convert.ToSingle(PosPlayDec.Text);
-                main_form.CalData[22] = Convert.ToSingle(PosPlayMaxSpd.Text);
-                main_form.CalData[23] = Convert.ToSingle(SpdPlayAcc.Text);
-                main_form.CalData[24] = Convert.ToSingle(SpdPlayDec.Text);
-                main_form.CalData[29] = Convert.ToSingle(MotorPosZero.Text);
-                // These three boxes are hidden but still read and written, so their device values
-                // pass through unchanged.
-                main_form.CalData[72] = Convert.ToSingle(LowSpeedEn.Text);//低速模式使能
-                main_form.CalData[75] = Convert.ToSingle(LsPosKp.Text);//子模式kp
-                main_form.CalData[76] = Convert.ToSingle(LsPosKi.Text);//子模式ki
-                main_form.CalData[79] = Convert.ToSingle(ebrk_duty.Text);//刹车占空比
-                main_form.CalData[82] = Convert.ToSingle(Rlyholdduty.Text);
+                // A field that is not a number leaves CalData as it was and sends nothing.
+                float[] saved = (float[])main_form.CalData.Clone();
+                try
+                {
+                    // The stored brake mode is the combo index, 0 for Relay and 1 for Resistor.
+                    main_form.CalData[73] = Convert.ToSingle(brakeMode.SelectedIndex);//刹车模式选择
+                    // Convert.ToSingle throws on empty or non-numeric text; the entries assigned
+                    // before the failing field are then put back below.
+                    main_form.CalData[35] = Convert.ToSingle(CurrKpMax.Text);
+                    main_form.CalData[36] = Convert.ToSingle(CurrKiMax.Text);
+                    main_form.CalData[37] = Convert.ToSingle(SpdKpMax.Text);
+                    main_form.CalData[38] = Convert.ToSingle(SpdKiMax.Text);
+                    main_form.CalData[39] = Convert.ToSingle(PosKpMax.Text);
+                    main_form.CalData[40] = Convert.ToSingle(PosKiMax.Text);
+                    main_form.CalData[7] = Convert.ToSingle(OverVolt.Text);
+                    main_form.CalData[8] = Convert.ToSingle(LowVolt.Text);
+                    main_form.CalData[5] = Convert.ToSingle(MaxStallTime.Text);
+                    main_form.CalData[81] = Convert.ToSingle(CurrSampRes.Text);
+                    main_form.CalData[9] = Convert.ToSingle(MaxPos.Text);
+                    main_form.CalData[10] = Convert.ToSingle(MinPos.Text);
+                    main_form.CalData[20] = Convert.ToSingle(PosPlayAcc.Text);
+                    main_form.CalData[21] = Convert.ToSingle(PosPlayDec.Text);
+                    main_form.CalData[22] = Convert.ToSingle(PosPlayMaxSpd.Text);
+                    main_form.CalData[23] = Convert.ToSingle(SpdPlayAcc.Text);
+                    main_form.CalData[24] = Convert.ToSingle(SpdPlayDec.Text);
+                    main_form.CalData[29] = Convert.ToSingle(MotorPosZero.Text);
+                    // These three boxes are hidden but still read and written, so their device values
+                    // pass through unchanged.
+                    main_form.CalData[72] = Convert.ToSingle(LowSpeedEn.Text);//低速模式使能
+                    main_form.CalData[75] = Convert.ToSingle(LsPosKp.Text);//子模式kp
+                    main_form.CalData[76] = Convert.ToSingle(LsPosKi.Text);//子模式ki
+                    main_form.CalData[79] = Convert.ToSingle(ebrk_duty.Text);//刹车占空比
+                    main_form.CalData[82] = Convert.ToSingle(Rlyholdduty.Text);
+                }
+                catch (FormatException)
+                {
+                    saved.CopyTo(main_form.CalData, 0);
+                    MessageBox.Show("Data format error.");
+                    return false;
+                }
+                return true;
             }
             else
             {
                 MessageBox.Show("Data cannot be null.");
+                return false;
             }
         }
 

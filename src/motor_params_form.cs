@@ -90,117 +90,129 @@ namespace MC_300
 
         }
         /// <summary>
-        /// Any text that is not a number throws FormatException partway through, leaving the fields
-        /// before it already written.
+        /// Any text that is not a number throws FormatException partway through; the fields before
+        /// it are then put back and false is returned, as when nothing was read.
         /// </summary>
-        void savedata()
+        bool savedata()
         {
 
 
             if (show == 1)
             {
-                main_form.CalData[33] = Convert.ToSingle(CAN_ID.Text);
-                // The table holds the list index, not the baud rate.
-                main_form.CalData[42] = Convert.ToSingle(canbps.SelectedIndex);
-                main_form.CalData[47] = Convert.ToSingle(rs485bps.SelectedIndex);
-                main_form.CalData[34] = Convert.ToSingle(offlineTime.Text);
-                main_form.CalData[77] = Convert.ToSingle(EnabeSendFault.Text);
-                main_form.CalData[74] = Convert.ToSingle(CanFltEn.Text);
-                main_form.CalData[80] = Convert.ToSingle(CanVerEn.Text);
-                float temp;
-                temp = Convert.ToSingle(PosKp.Text);
-                // Only the upper bound is enforced. The box is rewritten so it shows the capped
-                // value.
-                if (temp > 255)
+                float[] saved = (float[])main_form.CalData.Clone();
+                try
                 {
-                    temp = 255;
-                    PosKp.Text = System.Convert.ToString(255.0f);
-                }
+                    main_form.CalData[33] = Convert.ToSingle(CAN_ID.Text);
+                    // The table holds the list index, not the baud rate.
+                    main_form.CalData[42] = Convert.ToSingle(canbps.SelectedIndex);
+                    main_form.CalData[47] = Convert.ToSingle(rs485bps.SelectedIndex);
+                    main_form.CalData[34] = Convert.ToSingle(offlineTime.Text);
+                    main_form.CalData[77] = Convert.ToSingle(EnabeSendFault.Text);
+                    main_form.CalData[74] = Convert.ToSingle(CanFltEn.Text);
+                    main_form.CalData[80] = Convert.ToSingle(CanVerEn.Text);
+                    float temp;
+                    temp = Convert.ToSingle(PosKp.Text);
+                    // Only the upper bound is enforced. The box is rewritten so it shows the capped
+                    // value.
+                    if (temp > 255)
+                    {
+                        temp = 255;
+                        PosKp.Text = System.Convert.ToString(255.0f);
+                    }
 
-                main_form.CalData[11] = temp;
+                    main_form.CalData[11] = temp;
 
-                temp = Convert.ToSingle(PosKi.Text);
-                if (temp > 255)
-                {
-                    temp = 255;
-                    PosKi.Text = System.Convert.ToString(255.0f);
-                }
-                main_form.CalData[12] = temp;
+                    temp = Convert.ToSingle(PosKi.Text);
+                    if (temp > 255)
+                    {
+                        temp = 255;
+                        PosKi.Text = System.Convert.ToString(255.0f);
+                    }
+                    main_form.CalData[12] = temp;
 
-                temp = Convert.ToSingle(PosKc.Text);
-                if (temp > 255)
-                {
-                    temp = 255;
-                    PosKc.Text = System.Convert.ToString(255.0f);
-                }
-                main_form.CalData[13] = temp;
+                    temp = Convert.ToSingle(PosKc.Text);
+                    if (temp > 255)
+                    {
+                        temp = 255;
+                        PosKc.Text = System.Convert.ToString(255.0f);
+                    }
+                    main_form.CalData[13] = temp;
 
-                temp = Convert.ToSingle(SpeedKp.Text);
-                if (temp > 255)
-                {
-                    temp = 255;
-                    SpeedKp.Text = System.Convert.ToString(255.0f);
-                }
-                main_form.CalData[14] = temp;
+                    temp = Convert.ToSingle(SpeedKp.Text);
+                    if (temp > 255)
+                    {
+                        temp = 255;
+                        SpeedKp.Text = System.Convert.ToString(255.0f);
+                    }
+                    main_form.CalData[14] = temp;
 
-                temp = Convert.ToSingle(SpeedKi.Text);
-                if (temp > 255)
-                {
-                    temp = 255;
-                    SpeedKi.Text = System.Convert.ToString(255.0f);
-                }
-                main_form.CalData[15] = temp;
+                    temp = Convert.ToSingle(SpeedKi.Text);
+                    if (temp > 255)
+                    {
+                        temp = 255;
+                        SpeedKi.Text = System.Convert.ToString(255.0f);
+                    }
+                    main_form.CalData[15] = temp;
 
-                temp = Convert.ToSingle(SpeedKc.Text);
-                if (temp > 255)
-                {
-                    temp = 255;
-                    SpeedKc.Text = System.Convert.ToString(255.0f);
-                }
-                main_form.CalData[16] = temp;
+                    temp = Convert.ToSingle(SpeedKc.Text);
+                    if (temp > 255)
+                    {
+                        temp = 255;
+                        SpeedKc.Text = System.Convert.ToString(255.0f);
+                    }
+                    main_form.CalData[16] = temp;
 
-                temp = Convert.ToSingle(CurrKp.Text);
-                if (temp > 255)
-                {
-                    temp = 255;
-                    CurrKp.Text = System.Convert.ToString(255.0f);
-                }
-                main_form.CalData[17] = temp;
+                    temp = Convert.ToSingle(CurrKp.Text);
+                    if (temp > 255)
+                    {
+                        temp = 255;
+                        CurrKp.Text = System.Convert.ToString(255.0f);
+                    }
+                    main_form.CalData[17] = temp;
 
-                temp = Convert.ToSingle(CurrKi.Text);
-                if (temp > 255)
-                {
-                    temp = 255;
-                    CurrKi.Text = System.Convert.ToString(255.0f);
-                }
-                main_form.CalData[18] = temp;
+                    temp = Convert.ToSingle(CurrKi.Text);
+                    if (temp > 255)
+                    {
+                        temp = 255;
+                        CurrKi.Text = System.Convert.ToString(255.0f);
+                    }
+                    main_form.CalData[18] = temp;
 
-                temp = Convert.ToSingle(CurrKc.Text);
-                if (temp > 255)
-                {
-                    temp = 255;
-                    CurrKc.Text = System.Convert.ToString(255.0f);
-                }
-                main_form.CalData[19] = temp;
-                temp = Convert.ToSingle(motion_kp.Text);
-                if (temp > 255)
-                {
-                    temp = 255;
-                    motion_kp.Text = System.Convert.ToString(255.0f);
-                }
-                main_form.CalData[65] = temp;
+                    temp = Convert.ToSingle(CurrKc.Text);
+                    if (temp > 255)
+                    {
+                        temp = 255;
+                        CurrKc.Text = System.Convert.ToString(255.0f);
+                    }
+                    main_form.CalData[19] = temp;
+                    temp = Convert.ToSingle(motion_kp.Text);
+                    if (temp > 255)
+                    {
+                        temp = 255;
+                        motion_kp.Text = System.Convert.ToString(255.0f);
+                    }
+                    main_form.CalData[65] = temp;
 
-                temp = Convert.ToSingle(motion_kd.Text);
-                if (temp > 255)
-                {
-                    temp = 255;
-                    motion_kd.Text = System.Convert.ToString(255.0f);
+                    temp = Convert.ToSingle(motion_kd.Text);
+                    if (temp > 255)
+                    {
+                        temp = 255;
+                        motion_kd.Text = System.Convert.ToString(255.0f);
+                    }
+                    main_form.CalData[66] = temp;
                 }
-                main_form.CalData[66] = temp;
+                catch (FormatException)
+                {
+                    saved.CopyTo(main_form.CalData, 0);
+                    MessageBox.Show("Data format error.");
+                    return false;
+                }
+                return true;
             }
             else
             {
                 MessageBox.Show("Data cannot be null.");
+                return false;
             }
 
         }
@@ -222,7 +234,10 @@ namespace MC_300
         private void WriteDataBtn_Click_1(object sender, EventArgs e)
         {
             // The current edits must reach the table before WriteCalData sends it.
-            savedata();
+            if (!savedata())
+            {
+                return;
+            }
             main_form.mWriteCalOk = 0;
             main_form.WriteCalData();
         }

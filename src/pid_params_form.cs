@@ -17,6 +17,7 @@ namespace MC_300
 
         private Bitmap bgbmp;
         private Bitmap acbmp;
+        private Bitmap oldbmp;
         private Graphics bggraph;
         private Graphics acgraph;
         private SolidBrush Graybrush;
@@ -304,7 +305,12 @@ namespace MC_300
             // up.
             acbmp = (Bitmap)bgbmp.Clone();
             acgraph = Graphics.FromImage(acbmp);
-            ReadMotorData(timer);
+            // A command handler holds the shared frame through its send and reply waits, so the
+            // poll waits for it rather than rewrite the frame or take its reply.
+            lock (main_form.dataFrame)
+            {
+                ReadMotorData(timer);
+            }
             auto2ResetEvent.Set();
             // n is the first sample of the 800-wide window, so the window covers indices timer-800
             // through timer-1, one sample per pixel column.
@@ -477,6 +483,14 @@ namespace MC_300
                 }
             }
 
+            // The image replaced a tick ago is no longer painted; it and this tick's Graphics are
+            // released here.
+            acgraph.Dispose();
+            if (oldbmp != null)
+            {
+                oldbmp.Dispose();
+            }
+            oldbmp = (pictureBox1.Image == bgbmp) ? null : (Bitmap)pictureBox1.Image;
             pictureBox1.Image = acbmp;
         }
 
@@ -650,10 +664,12 @@ namespace MC_300
             datalist[2].min = -main_form.CalData[10];
             datalist[2].max = main_form.CalData[9];
 
-            // PerformClick toggles showIq, so the current trace flips on or off on each
-            // activation. That handler already starts or stops the timer, and the block below
-            // repeats the same decision.
-            iqBtn.PerformClick();
+            // Every activation shows the current trace; PerformClick toggles it, so it is pressed
+            // only while the trace is off. The block below starts the timer when it was on already.
+            if (showIq == 0)
+            {
+                iqBtn.PerformClick();
+            }
             if ((showSpd == 1) || (showPos == 1) || (showIq == 1))
             {
                 if (timerOpen == 0)
@@ -674,7 +690,8 @@ namespace MC_300
         }
 
         /// <summary>
-        /// Leaving the form stops polling and always sends a stop command to the drive.
+        /// Leaving the form stops polling and, while the port is open, sends a stop command to the
+        /// drive.
         /// </summary>
         private void pid_params_form_Deactivate(object sender, EventArgs e)
         {
@@ -699,6 +716,7 @@ namespace MC_300
         /// </summary>
         private void SendPos_Click(object sender, EventArgs e)
         {
+            lock (main_form.dataFrame)
             if (auto2ResetEvent.WaitOne(20) || (timerOpen == 0))
             {
                 main_form.dataFrame.setTxFrameCtlByte(0xC0, 4);
@@ -738,6 +756,7 @@ namespace MC_300
 
         private void SendIq_Click_1(object sender, EventArgs e)
         {
+            lock (main_form.dataFrame)
             if (auto2ResetEvent.WaitOne(20) || (timerOpen == 0))
             {
                 main_form.dataFrame.setTxFrameCtlByte(0xC2, 4);
@@ -789,6 +808,7 @@ namespace MC_300
 
         private void ResetBtn_Click(object sender, EventArgs e)
         {
+            lock (main_form.dataFrame)
             if (auto2ResetEvent.WaitOne(20) || (timerOpen == 0))
             {
                 main_form.dataFrame.setTxFrameCtlByte(0xC4, 0);
@@ -807,6 +827,7 @@ namespace MC_300
 
         private void button4_Click(object sender, EventArgs e)
         {
+            lock (main_form.dataFrame)
             if (auto2ResetEvent.WaitOne(20) || (timerOpen == 0))
             {
                 // Motion command 0xC3 carries five floats in 20 bytes: angle at 0, speed at 4,
@@ -890,6 +911,7 @@ namespace MC_300
 
         private void SendSpeed_Click_1(object sender, EventArgs e)
         {
+            lock (main_form.dataFrame)
             if (auto2ResetEvent.WaitOne(20) || (timerOpen == 0))
             {
                 main_form.dataFrame.setTxFrameCtlByte(0xC1, 4);
@@ -938,7 +960,8 @@ namespace MC_300
 
         private void stopBtn_Click(object sender, EventArgs e)
         {
-            if (auto2ResetEvent.WaitOne(20) || (timerOpen == 0))
+            lock (main_form.dataFrame)
+            if ((main_form.mCommOpenOk == 1) && (auto2ResetEvent.WaitOne(20) || (timerOpen == 0)))
             {
                 main_form.dataFrame.setTxFrameCtlByte(0xCF, 0);
                 main_form.dataFrame.TxdataCopyToFrame();

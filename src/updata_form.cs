@@ -123,8 +123,7 @@ namespace MC_300
 
                 firmwarepath.Text = path;
 
-                FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
-                StreamReader read_file = new StreamReader(fs, Encoding.UTF8);
+                StringReader read_file = new StringReader(File.ReadAllText(path, Encoding.UTF8));
                 //定义一个字符串用于存储文本内容
                 string str_temp = "";
                 string item_str;
@@ -136,12 +135,31 @@ namespace MC_300
                 int erro = 0;
 
                 load_ok = 0;
+                // Each file starts from erased buffers and no application end.
+                CodeEndAddress = 0;
+                for (i = 0; i < APP_FLASH_SIZE; i++)
+                {
+                    CodeData[i] = 0xFF;
+                }
+                for (i = 0; i < CAL_FLASH_SIZE; i++)
+                {
+                    CalData[i] = 0xFF;
+                }
                 while ((str_temp = read_file.ReadLine()) != null)
                 {
                     chksum = 0;
+                    if (str_temp.Trim() == "")
+                    {
+                        continue;
+                    }
+                    if (str_temp.Length < 11)
+                    {
+                        erro = 1;
+                        break;
+                    }
                     // The record type sits at characters 7-8, after ':', two count digits and four
-                    // address digits. A line shorter than 9 characters throws here, and no status
-                    // is set. Types 01, 02, 03 and 05 are passed over without a checksum check,
+                    // address digits; a blank line is passed over and a line too short for a record
+                    // is an error. Types 01, 02, 03 and 05 are passed over without a checksum check,
                     // and any other type is skipped silently.
                     item_str = str_temp.Substring(7, 2);
                     if (item_str == "00")
@@ -173,11 +191,11 @@ namespace MC_300
                                 else if ((addr >= APP_START_ADDRESS) && (addr < APP_END_ADDRESS))
                                 {
                                     CodeData[addr - APP_START_ADDRESS + i] = byte.Parse(str_temp.Substring(9 + i * 2, 2), NumberStyles.HexNumber);
-                                    // This assumes 16-byte records and takes the last application
-                                    // record in file order. Example: a record at 0x10004FF0 gives
-                                    // an end of 0x10005000. Both the block count and the app
-                                    // checksum range derive from this value.
-                                    CodeEndAddress = addr + 16;
+                                    // The end of the 16-byte block holding this byte, taken from the
+                                    // last application record in file order. Example: a record at
+                                    // 0x10004FF0 gives an end of 0x10005000. Both the block count and
+                                    // the app checksum range derive from this value.
+                                    CodeEndAddress = (addr + (uint)i + 16) & 0xFFFFFFF0;
                                 }
                             }
                         }
@@ -221,7 +239,8 @@ namespace MC_300
                     {
                     }
                 }
-                if (erro == 0)
+                // A file without application records has nothing to update with.
+                if ((erro == 0) && (CodeEndAddress != 0))
                 {
                     load_ok = 1;
                     // Forces the 32-bit word at byte offset 1020 (word index 255) of the
@@ -239,7 +258,6 @@ namespace MC_300
                     updata_status.ForeColor = Color.Red;
                 }
                 read_file.Close();
-                fs.Close();
 
                 update_Flag = 0;
                 Updata.Enabled = true;
@@ -585,36 +603,33 @@ namespace MC_300
                                     flag = true;
                                 }
                             }
-                            // A block gets one resend of the unchanged frame. An explicit error
+                            // A block gets one resend of the unchanged frame. A missing or error
                             // reply on the resend aborts the whole update.
                             if (flag == false)
                             {
                                 main_form.mySerialPort.Write(main_form.dataFrame.Txframe,
                                     0,
                                     (int)(main_form.dataFrame.Txframelen));
-                                if (main_form.autoResetEvent.WaitOne(1000, true))
+                                if (main_form.autoResetEvent.WaitOne(1000, true) && (main_form.dataFrame.Rxcommand == 0xb3) && (main_form.dataFrame.Rxdata[0] == 0x01))
                                 {
-                                    if ((main_form.dataFrame.Rxcommand == 0xb3) && (main_form.dataFrame.Rxdata[0] == 0x01))
+                                    uint mm = (j) * 100 / 256;
+                                    updata_status.ForeColor = Color.SpringGreen;
+                                    updata_status.Text = "Program Data" + mm.ToString() + "%。";
+                                    updata_status.Refresh();
+                                    flag = true;
+                                }
+                                else
+                                {
+                                    updata_status.Text = "Program Data Error。";
+                                    updata_status.ForeColor = Color.Red;
+                                    writeOk = 0;
+                                    if (update_Flag == 1)
                                     {
-                                        uint mm = (j) * 100 / 256;
-                                        updata_status.ForeColor = Color.SpringGreen;
-                                        updata_status.Text = "Program Data" + mm.ToString() + "%。";
-                                        updata_status.Refresh();
-                                        flag = true;
+                                        update_Flag = 0;
+                                        Application.DoEvents();
+                                        Updata.Enabled = true;
                                     }
-                                    else
-                                    {
-                                        updata_status.Text = "Program Data Error。";
-                                        updata_status.ForeColor = Color.Red;
-                                        writeOk = 0;
-                                        if (update_Flag == 1)
-                                        {
-                                            update_Flag = 0;
-                                            Application.DoEvents();
-                                            Updata.Enabled = true;
-                                        }
-                                        return;
-                                    }
+                                    return;
                                 }
                             }
                         }
@@ -665,27 +680,24 @@ namespace MC_300
                                 0,
                                 (int)(main_form.dataFrame.Txframelen));
                             flag = false;
-                            if (main_form.autoResetEvent.WaitOne(1000, true))
+                            if (main_form.autoResetEvent.WaitOne(1000, true) && (main_form.dataFrame.Rxcommand == 0xB4) && (main_form.dataFrame.Rxdata[0] == 0x01))
                             {
-                                if ((main_form.dataFrame.Rxcommand == 0xB4) && (main_form.dataFrame.Rxdata[0] == 0x01))
+                                updata_status.Text = "CheckSum Data OK。";
+                                updata_status.ForeColor = Color.SpringGreen;
+                                flag = true;
+                            }
+                            else
+                            {
+                                updata_status.Text = "CheckSum Data Error。";
+                                updata_status.ForeColor = Color.Red;
+                                writeOk = 0;
+                                if (update_Flag == 1)
                                 {
-                                    updata_status.Text = "CheckSum Data OK。";
-                                    updata_status.ForeColor = Color.SpringGreen;
-                                    flag = true;
+                                    update_Flag = 0;
+                                    Application.DoEvents();
+                                    Updata.Enabled = true;
                                 }
-                                else
-                                {
-                                    updata_status.Text = "CheckSum Data Error。";
-                                    updata_status.ForeColor = Color.Red;
-                                    writeOk = 0;
-                                    if (update_Flag == 1)
-                                    {
-                                        update_Flag = 0;
-                                        Application.DoEvents();
-                                        Updata.Enabled = true;
-                                    }
-                                    return;
-                                }
+                                return;
                             }
                         }
                     }
@@ -734,29 +746,26 @@ namespace MC_300
                             main_form.mySerialPort.Write(main_form.dataFrame.Txframe,
                                          0,
                                          (int)(main_form.dataFrame.Txframelen));
-                            if (main_form.autoResetEvent.WaitOne(1000, true))
+                            if (main_form.autoResetEvent.WaitOne(1000, true) && (main_form.dataFrame.Rxcommand == 0xb3) && (main_form.dataFrame.Rxdata[0] == 0x01))
                             {
-                                if ((main_form.dataFrame.Rxcommand == 0xb3) && (main_form.dataFrame.Rxdata[0] == 0x01))
+                                uint mm = (j) * 100 / len_app;
+                                updata_status.Text = "Programe App" + mm.ToString() + "%。";
+                                updata_status.ForeColor = Color.SpringGreen;
+                                updata_status.Refresh();
+                                flag = true;
+                            }
+                            else
+                            {
+                                updata_status.Text = "Programe App Error。";
+                                updata_status.ForeColor = Color.Red;
+                                writeOk = 0;
+                                if (update_Flag == 1)
                                 {
-                                    uint mm = (j) * 100 / len_app;
-                                    updata_status.Text = "Programe App" + mm.ToString() + "%。";
-                                    updata_status.ForeColor = Color.SpringGreen;
-                                    updata_status.Refresh();
-                                    flag = true;
+                                    update_Flag = 0;
+                                    Application.DoEvents();
+                                    Updata.Enabled = true;
                                 }
-                                else
-                                {
-                                    updata_status.Text = "Programe App Error。";
-                                    updata_status.ForeColor = Color.Red;
-                                    writeOk = 0;
-                                    if (update_Flag == 1)
-                                    {
-                                        update_Flag = 0;
-                                        Application.DoEvents();
-                                        Updata.Enabled = true;
-                                    }
-                                    return;
-                                }
+                                return;
                             }
                         }
                     }
@@ -803,27 +812,24 @@ namespace MC_300
                             0,
                             (int)(main_form.dataFrame.Txframelen));
                         flag = false;
-                        if (main_form.autoResetEvent.WaitOne(1000, true))
+                        if (main_form.autoResetEvent.WaitOne(1000, true) && (main_form.dataFrame.Rxcommand == 0xB4) && (main_form.dataFrame.Rxdata[0] == 0x01))
                         {
-                            if ((main_form.dataFrame.Rxcommand == 0xB4) && (main_form.dataFrame.Rxdata[0] == 0x01))
+                            updata_status.Text = "CheckSum App OK。";
+                            updata_status.ForeColor = Color.SpringGreen;
+                            flag = true;
+                        }
+                        else
+                        {
+                            updata_status.Text = "CheckSum App Error。";
+                            updata_status.ForeColor = Color.Red;
+                            writeOk = 0;
+                            if (update_Flag == 1)
                             {
-                                updata_status.Text = "CheckSum App OK。";
-                                updata_status.ForeColor = Color.SpringGreen;
-                                flag = true;
+                                update_Flag = 0;
+                                Application.DoEvents();
+                                Updata.Enabled = true;
                             }
-                            else
-                            {
-                                updata_status.Text = "CheckSum App Error。";
-                                updata_status.ForeColor = Color.Red;
-                                writeOk = 0;
-                                if (update_Flag == 1)
-                                {
-                                    update_Flag = 0;
-                                    Application.DoEvents();
-                                    Updata.Enabled = true;
-                                }
-                                return;
-                            }
+                            return;
                         }
                     }
                     updata_status.ForeColor = Color.SpringGreen;
@@ -954,6 +960,8 @@ namespace MC_300
             OpenFileDialog open_file = new OpenFileDialog();
             open_file.Filter = "Files (*.hex)|*.hex;";
 
+            // Cleared before the dialog, so that a cancelled one restores nothing.
+            load_ok = 0;
             //确认打开文件
             if (open_file.ShowDialog() == DialogResult.OK)
             {
@@ -961,8 +969,7 @@ namespace MC_300
 
                 firmwarepath.Text = path;
 
-                FileStream fs = new FileStream(path, FileMode.Open, FileAccess.Read);
-                StreamReader read_file = new StreamReader(fs, Encoding.UTF8);
+                StringReader read_file = new StringReader(File.ReadAllText(path, Encoding.UTF8));
                 //定义一个字符串用于存储文本内容
                 string str_temp = "";
                 string item_str;
@@ -973,10 +980,22 @@ namespace MC_300
                 byte chksum = 0;
                 int erro = 0;
 
-                load_ok = 0;
+                for (i = 0; i < CAL_FLASH_SIZE; i++)
+                {
+                    CalData[i] = 0xFF;
+                }
                 while ((str_temp = read_file.ReadLine()) != null)
                 {
                     chksum = 0;
+                    if (str_temp.Trim() == "")
+                    {
+                        continue;
+                    }
+                    if (str_temp.Length < 11)
+                    {
+                        erro = 1;
+                        break;
+                    }
                     item_str = str_temp.Substring(7, 2);
                     if (item_str == "00")
                     {
@@ -994,8 +1013,8 @@ namespace MC_300
                                 if ((addr >= CAL_FLASH_ADDRESS) && (addr < APP_START_ADDRESS))
                                 {
                                     // Only the calibration range is kept. It goes into the same
-                                    // CalData buffer that Load_Click fills, so a firmware image
-                                    // loaded earlier has its calibration bytes overwritten.
+                                    // CalData buffer that Load_Click fills, erased first, so a
+                                    // firmware image loaded earlier loses its calibration bytes.
                                     CalData[addr - CAL_FLASH_ADDRESS + i] = byte.Parse(str_temp.Substring(9 + i * 2, 2), NumberStyles.HexNumber);
                                 }
                             }
@@ -1050,7 +1069,6 @@ namespace MC_300
                     updata_status.ForeColor = Color.Red;
                 }
                 read_file.Close();
-                fs.Close();
             }
             if (load_ok == 1)
             {
@@ -1067,8 +1085,8 @@ namespace MC_300
                 // loaded again before Update will run.
                 load_ok = 0;
                 firmwarepath.Text = "";
-                updata_status.ForeColor = Color.SpringGreen;
-                updata_status.Text = "Restore Factory Setting OK.";
+                updata_status.ForeColor = (main_form.mWriteCalOk == 1) ? Color.SpringGreen : Color.Red;
+                updata_status.Text = (main_form.mWriteCalOk == 1) ? "Restore Factory Setting OK." : "Restore Factory Setting Failture.";
             }
             else
             {

@@ -28,6 +28,11 @@ namespace MC_300.Tests
                 Assert.Empty(Click(page, "Loadfile", good));
                 Assert.Equal("File Load OK。", Text(page, "updata_status"));
                 Assert.Equal(good, Text(page, "firmwarepath"));
+
+                Click(page, "Loadfile", Hex.File(drive, new float[256], 0));
+                Assert.Equal("File Load Error。", Text(page, "updata_status"));
+                Click(page, "Updata");
+                Assert.Equal("Please load the file.", Text(page, "updata_status"));
             });
         }
 
@@ -59,6 +64,13 @@ namespace MC_300.Tests
 
                 Click(page, "ReadDataBtn");
                 Assert.Equal("302", Text(page, "MotorID"));
+
+                // A second file without the table programs an erased one, not the first file's.
+                Click(page, "Loadfile", Hex.File(drive, null, 32));
+                Click(page, "Updata");
+                Assert.Equal("Quit boot OK。", Text(page, "updata_status"));
+                Click(page, "ReadDataBtn");
+                Assert.Equal(0xFFFFFFFFu, main_form.CalDataU32[64]);
             });
         }
 
@@ -72,13 +84,35 @@ namespace MC_300.Tests
                 table[0] = 1;
                 table[64] = 303;
                 Click(page, "button2", Hex.File(drive, table, 0));
-                Click(page, "Loadfile", Hex.File(drive, new float[256], 32));
+                Click(page, "Loadfile", Hex.File(drive, new float[256], 16, 32));
                 Click(page, "Updata");
 
                 Assert.Equal("Quit boot OK。", Text(page, "updata_status"));
                 Assert.Equal(32, drive.Count("0xB3"));
                 Click(page, "ReadDataBtn");
                 Assert.Equal("303", Text(page, "MotorID"));
+            });
+        }
+
+        /// <summary>
+        /// A drive that falls silent during an update: the step whose send and resend get no reply
+        /// ends the update with its error, and the button is usable again.
+        /// </summary>
+        [Theory]
+        [InlineData("Erase App OK。", "Program Data Error。")]
+        [InlineData("CheckSum Data。", "CheckSum Data Error。")]
+        [InlineData("CheckSum Data OK。", "Programe App Error。")]
+        [InlineData("CheckSum App。", "CheckSum App Error。")]
+        public void UpdateStopsAtTheStepTheDriveDoesNotAnswer(string silentFrom, string error)
+        {
+            Run((main, drive) =>
+            {
+                updata_form page = Page<updata_form>(main, "UpdateBtn");
+                Click(page, "Loadfile", Hex.File(drive, null, 2));
+                Find<Label>(page, "updata_status").TextChanged += (sender, e) => { if (Text(page, "updata_status") == silentFrom) drive.Stop(); };
+                Click(page, "Updata");
+                Assert.Equal(error, Text(page, "updata_status"));
+                Assert.True(Find<Button>(page, "Updata").Enabled);
             });
         }
     }

@@ -184,7 +184,8 @@ namespace MC_300.Tests
 
         /// <summary>
         /// Runs action while a Windows Forms timer, which ticks inside modal loops, presses OK on
-        /// each message box (collecting its text) and fills the open-file dialog with file.
+        /// each message box (collecting its text) and fills the open-file dialog with file, or
+        /// cancels it when file is null.
         /// </summary>
         public static List<string> Answer(Action action, string file = null)
         {
@@ -200,6 +201,10 @@ namespace MC_300.Tests
                         {
                             messages.Add((string)form.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(form));
                             All<Button>(form).Single(b => b.Text == "OK").PerformClick();
+                        }
+                        else if (form.GetType().Name == "DialogForm" && file == null)
+                        {
+                            All<Button>(form).Single(b => b.Text == "Cancel").PerformClick();
                         }
                         else if (form.GetType().Name == "DialogForm")
                         {

@@ -24,6 +24,12 @@ namespace MC_300.Tests
                 Assert.Equal(new[] { "Read Data Success." }, Click(page, "ReadDataBtn"));
                 Assert.Equal("5", Text(page, "CAN_ID"));
                 Assert.Equal("255.0", Text(page, "PosKp"));
+
+                // Leaving the page with a field that is not a number changes nothing in the table.
+                Type(page, "CAN_ID", "9");
+                Type(page, "offlineTime", "x");
+                Assert.Equal(new[] { "Data format error." }, Answer(() => Page<app_params_form>(main, "AppBtn")));
+                Assert.Equal(5, main_form.CalData[33]);
             });
         }
 
@@ -41,6 +47,14 @@ namespace MC_300.Tests
                 Type(page, "MaxPos", "1");
                 Click(page, "ReadDataBtn");
                 Assert.Equal("1800", Text(page, "MaxPos"));
+
+                // A field that is not a number: the table keeps the fields before it, nothing is sent.
+                int writes = drive.Count("0x05");
+                Type(page, "MaxStallTime", "9");
+                Type(page, "MaxPos", "x");
+                Assert.Equal(new[] { "Data format error." }, Click(page, "WriteDataBtn"));
+                Assert.Equal(2, main_form.CalData[5]);
+                Assert.Equal(writes, drive.Count("0x05"));
             });
         }
 
@@ -87,6 +101,12 @@ namespace MC_300.Tests
                 updata_form page = Page<updata_form>(main, "UpdateBtn");
                 float[] table = (float[])main_form.CalData.Clone();
                 table[64] = 301;
+                // A cancelled file dialog restores nothing, not even the table of a file loaded to update.
+                Click(page, "Loadfile", Hex.File(drive, table, 1));
+                Assert.Empty(Click(page, "button2"));
+                Assert.Equal("Restore Factory Setting Failture.", Text(page, "updata_status"));
+                Assert.Equal(0, drive.Count("0x05"));
+
                 Assert.Equal(new[] { "Write Data Success." }, Click(page, "button2", Hex.File(drive, table, 0)));
                 Assert.Equal("Restore Factory Setting OK.", Text(page, "updata_status"));
 
@@ -99,7 +119,7 @@ namespace MC_300.Tests
 
         /// <summary>
         /// With nothing answering: a read leaves mReadCalOk at 0 and no page says anything, Write
-        /// Data before any read is refused by the page and the write fails, and an update ends in
+        /// Data before any read is refused by the page and sends nothing, and an update ends in
         /// Entry Boot Error with its button usable again.
         /// </summary>
         [Fact]
@@ -114,7 +134,7 @@ namespace MC_300.Tests
                 Assert.Empty(Click(app, "ReadDataBtn"));
                 Assert.Equal(0, main_form.mReadCalOk);
                 Assert.Equal("", Text(app, "MaxPos"));
-                Assert.Equal(new[] { "Data cannot be null.", "Write Data Failure." }, Click(app, "WriteDataBtn"));
+                Assert.Equal(new[] { "Data cannot be null." }, Click(app, "WriteDataBtn"));
 
                 updata_form page = Page<updata_form>(main, "UpdateBtn");
                 Click(page, "Loadfile", Hex.File(drive, new float[256], 1));

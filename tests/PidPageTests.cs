@@ -1,3 +1,4 @@
+using System;
 using System.Drawing;
 using System.Threading;
 using System.Windows.Forms;
@@ -20,9 +21,11 @@ namespace MC_300.Tests
                 Type(page, "SpeedRef", "100");
                 Command(page, drive, "SendSpeed", "0xC1");
                 WaitFor(() => Text(page, "MotorSpeed") == "100.000", "speed 100");
+                Image shown = Find<PictureBox>(page, "pictureBox1").Image;
                 float angle = 0;
                 WaitFor(() => float.TryParse(Text(page, "MotorPos"), out angle), "an angle");
                 WaitFor(() => float.TryParse(Text(page, "MotorPos"), out float now) && now > angle, "the angle to climb");
+                WaitFor(() => { try { return shown.Width < 0; } catch (ArgumentException) { return true; } }, "the replaced chart image to be released");
 
                 Page<motor_params_form>(main, "MotorBtn");
                 WaitFor(() => drive.Count("0xCF") == 1, "the drive to receive Stop");
