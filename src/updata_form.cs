@@ -46,17 +46,6 @@ namespace MC_300
 
         private void updata_form_Load(object sender, EventArgs e)
         {
-            // Unwritten gaps go to the device as 0xFF, the erased-flash value. Only the first
-            // APP_FLASH_SIZE (110592) and CAL_FLASH_SIZE (4096) bytes are filled, which are the
-            // ranges that programming and checksums read.
-            for (uint i = 0; i < APP_FLASH_SIZE; i++)
-            {
-                CodeData[i] = 0xFF;
-            }
-            for (uint i = 0; i < CAL_FLASH_SIZE; i++)
-            {
-                CalData[i] = 0xFF;
-            }
             updata_status.ForeColor = Color.SpringGreen;
             Font font = new Font("Arial", 10, FontStyle.Bold);
 
@@ -135,7 +124,10 @@ namespace MC_300
                 int erro = 0;
 
                 load_ok = 0;
-                // Each file starts from erased buffers and no application end.
+                // Each file starts from no application end and erased buffers: unwritten gaps go to
+                // the device as 0xFF, the erased-flash value. Only the first APP_FLASH_SIZE (110592)
+                // and CAL_FLASH_SIZE (4096) bytes are filled, which are the ranges that programming
+                // and checksums read.
                 CodeEndAddress = 0;
                 for (i = 0; i < APP_FLASH_SIZE; i++)
                 {
