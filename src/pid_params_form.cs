@@ -710,22 +710,21 @@ namespace MC_300
         }
 
         /// <summary>
-        /// Sends an absolute angle as command 0xC0 with a 4-byte float payload. It proceeds if a
-        /// poll finished within 20 ms, or at once when no timer is running; otherwise the click
-        /// does nothing.
+        /// Sends an absolute angle as command 0xC0 with a 4-byte float payload. It proceeds if the
+        /// box holds a number and a poll finished within 20 ms, or at once when no timer is
+        /// running; otherwise the click does nothing.
         /// </summary>
         private void SendPos_Click(object sender, EventArgs e)
         {
             lock (main_form.dataFrame)
-            if (auto2ResetEvent.WaitOne(20) || (timerOpen == 0))
+            if (Single.TryParse(PosRef.Text, out _) && (auto2ResetEvent.WaitOne(20) || (timerOpen == 0)))
             {
                 main_form.dataFrame.setTxFrameCtlByte(0xC0, 4);
 
                 Single PosValue;
                 PosValue = Convert.ToSingle(PosRef.Text);
                 // A value outside -CalData[10]..CalData[9] is replaced by the last accepted angle,
-                // and that angle is sent instead. Text that is not a number makes Convert.ToSingle
-                // throw FormatException.
+                // and that angle is sent instead.
                 if ((PosValue > main_form.CalData[9]) || (PosValue < (-main_form.CalData[10])))
                 {
                     PosRef.Text = Convert.ToString(LastPosRef);
@@ -757,7 +756,7 @@ namespace MC_300
         private void SendIq_Click_1(object sender, EventArgs e)
         {
             lock (main_form.dataFrame)
-            if (auto2ResetEvent.WaitOne(20) || (timerOpen == 0))
+            if (Single.TryParse(IqRef.Text, out _) && (auto2ResetEvent.WaitOne(20) || (timerOpen == 0)))
             {
                 main_form.dataFrame.setTxFrameCtlByte(0xC2, 4);
                 Single PosValue;
@@ -828,7 +827,8 @@ namespace MC_300
         private void button4_Click(object sender, EventArgs e)
         {
             lock (main_form.dataFrame)
-            if (auto2ResetEvent.WaitOne(20) || (timerOpen == 0))
+            if (Single.TryParse(PosRef1.Text, out _) && Single.TryParse(SpeedRef1.Text, out _) && Single.TryParse(IqRef1.Text, out _)
+                && Single.TryParse(motion_kp.Text, out _) && Single.TryParse(motion_kd.Text, out _) && (auto2ResetEvent.WaitOne(20) || (timerOpen == 0)))
             {
                 // Motion command 0xC3 carries five floats in 20 bytes: angle at 0, speed at 4,
                 // current at 8, kp at 12 and kd at 16. Angle, speed and current reuse the servo
@@ -912,7 +912,7 @@ namespace MC_300
         private void SendSpeed_Click_1(object sender, EventArgs e)
         {
             lock (main_form.dataFrame)
-            if (auto2ResetEvent.WaitOne(20) || (timerOpen == 0))
+            if (Single.TryParse(SpeedRef.Text, out _) && (auto2ResetEvent.WaitOne(20) || (timerOpen == 0)))
             {
                 main_form.dataFrame.setTxFrameCtlByte(0xC1, 4);
                 Single PosValue;
@@ -944,11 +944,15 @@ namespace MC_300
 
         /// <summary>
         /// Target is the current shaft angle plus the increment; MotorPos 90.0 and AccPos 30 give
-        /// 120. An empty MotorPos sends 0. The result goes through SendPos, including its range
-        /// check and gate.
+        /// 120. An empty MotorPos sends 0, and an AccPos that is not a number sends nothing. The
+        /// result goes through SendPos, including its range check and gate.
         /// </summary>
         private void AccPosBtn_Click(object sender, EventArgs e)
         {
+            if (!Single.TryParse(AccPos.Text, out _))
+            {
+                return;
+            }
             float Angle = 0;
             if (MotorPos.Text != "")
             {
