@@ -944,12 +944,12 @@ namespace MC_300
 
         /// <summary>
         /// Target is the current shaft angle plus the increment; MotorPos 90.0 and AccPos 30 give
-        /// 120. An empty MotorPos sends 0, and an AccPos that is not a number sends nothing. The
-        /// result goes through SendPos, including its range check and gate.
+        /// 120. An empty MotorPos sends 0, and an AccPos or MotorPos that is not a number sends
+        /// nothing. The result goes through SendPos, including its range check and gate.
         /// </summary>
         private void AccPosBtn_Click(object sender, EventArgs e)
         {
-            if (!Single.TryParse(AccPos.Text, out _))
+            if (!Single.TryParse(AccPos.Text, out _) || ((MotorPos.Text != "") && !Single.TryParse(MotorPos.Text, out _)))
             {
                 return;
             }

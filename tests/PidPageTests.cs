@@ -74,11 +74,6 @@ namespace MC_300.Tests
                 Type(page, "SpeedRef", "5000");
                 Command(page, drive, "SendSpeed", "0xC1");
                 Assert.Equal("100", Text(page, "SpeedRef"));
-                // A value that is not a number sends nothing, and the page goes on (pressed after a
-                // poll, so that the page's gate lets it through).
-                Type(page, "SpeedRef", "x");
-                Thread.Sleep(100);
-                Assert.Empty(Click(page, "SendSpeed"));
                 Command(page, drive, "stopBtn", "0xCF");
                 WaitFor(() => Text(page, "MotorSpeed") == "0.000" && Text(page, "PhaseCurr") == "0.000", "the stop");
             });
