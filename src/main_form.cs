@@ -118,9 +118,9 @@ namespace MC_300
         {
             mCommOpenOk = 0;
             // The PID page's poll writes to the port from the timer thread.
-            if (pid_params_form.m != null)
+            if (pid_params_form.pollTimer != null)
             {
-                pid_params_form.m.Dispose();
+                pid_params_form.pollTimer.Dispose();
             }
             if (mySerialPort != null)
             {

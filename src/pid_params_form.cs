@@ -13,7 +13,7 @@ namespace MC_300
         public const int MOTOR_SPEED = 0x01;
         public const int MOTOR_POSITION = 0x02;
 
-        public static MTimer m;
+        public static MTimer pollTimer;
 
         private Bitmap bgbmp;
         private Bitmap acbmp;
@@ -31,7 +31,7 @@ namespace MC_300
         /// <summary>
         /// Static, so every instance of this form shares the same sample write position.
         /// </summary>
-        private static int timer = 0;
+        private static int sampleIndex = 0;
 
         /// <summary>
         /// Entries are indexed by the same constants used as SampleData rows, so each entry's
@@ -73,20 +73,20 @@ namespace MC_300
                 set;
             }
 
-            public DataArray(int x, string y, float z, float zz)
+            public DataArray(int index, string name, float min, float max)
             {
-                this.index = x;
-                this.name = y;
-                this.min = z;
-                this.max = zz;
+                this.index = index;
+                this.name = name;
+                this.min = min;
+                this.max = max;
             }
         }
         /// <summary>
         /// SampleData rows drawn by the speed, position and current traces.
         /// </summary>
-        private int showdata1 = (int)MOTOR_SPEED;
-        private int showdata2 = (int)MOTOR_POSITION;
-        private int showdata3 = (int)PHASE_CURRENT;
+        private int showdata1 = MOTOR_SPEED;
+        private int showdata2 = MOTOR_POSITION;
+        private int showdata3 = PHASE_CURRENT;
 
         private ushort ErrorCode;
         private ushort Errid, Errcounter;
@@ -124,11 +124,11 @@ namespace MC_300
         private Font font = new Font("宋体", 9, FontStyle.Bold);
 
         /// <summary>
-        /// Plot rectangle in pictureBox1 pixels. RightP - LiftP must stay 800 (ShowWidth, 8 ×
+        /// Plot rectangle in pictureBox1 pixels. RightP - LeftP must stay 800 (ShowWidth, 8 ×
         /// X_Unit) and BottomP - TopP must stay 350 (ShowHeight, 10 × Y_Unit), or traces and labels
         /// drift off the grid.
         /// </summary>
-        private short LiftP = 60, RightP = 860, TopP = 25, BottomP = 375, X_Unit = 100, Y_Unit = 35;
+        private short LeftP = 60, RightP = 860, TopP = 25, BottomP = 375, X_Unit = 100, Y_Unit = 35;
 
         private float LastPosRef = 0;
         private float LastSpeedRef = 0;
@@ -195,7 +195,7 @@ namespace MC_300
         private int showIq = 0;
 
         /// <summary>
-        /// 1 while the timer m is running; it is checked before another timer is created.
+        /// 1 while pollTimer is running; it is checked before another timer is created.
         /// </summary>
         private int timerOpen = 0;
 
@@ -253,32 +253,32 @@ namespace MC_300
 
             // The plot area is 800 × 350 pixels, equal to ShowWidth × ShowHeight, with one pixel
             // per sample horizontally.
-            bggraph.FillRectangle(Blackbrush, LiftP, TopP, RightP - LiftP, BottomP - TopP);
+            bggraph.FillRectangle(Blackbrush, LeftP, TopP, RightP - LeftP, BottomP - TopP);
 
             Point[] points = new Point[] {
-                new Point(LiftP, TopP),
-                new Point(LiftP, BottomP),
+                new Point(LeftP, TopP),
+                new Point(LeftP, BottomP),
                 new Point(RightP, BottomP),
                 new Point(RightP, TopP),
-                new Point(LiftP, TopP)
+                new Point(LeftP, TopP)
             };
             bggraph.DrawLines(WhitePen, points);
             // Nine horizontal grid lines at 35-pixel steps (y = 60..340), with 10-pixel ticks on
-            // both edges. Here x holds a vertical coordinate.
+            // both edges.
             for (int i = 0; i < 9; i++)
             {
-                int x = TopP + (i + 1) * Y_Unit;
-                bggraph.DrawLine(GrayPen, LiftP, x, RightP, x);
-                bggraph.DrawLine(WhitePen, LiftP, x, LiftP + 10, x);
-                bggraph.DrawLine(WhitePen, RightP - 10, x, RightP, x);
+                int y = TopP + (i + 1) * Y_Unit;
+                bggraph.DrawLine(GrayPen, LeftP, y, RightP, y);
+                bggraph.DrawLine(WhitePen, LeftP, y, LeftP + 10, y);
+                bggraph.DrawLine(WhitePen, RightP - 10, y, RightP, y);
             }
             // Seven vertical grid lines at 100-pixel steps (x = 160..760).
             for (int i = 0; i < 7; i++)
             {
-                int y = LiftP + (i + 1) * X_Unit;
-                bggraph.DrawLine(GrayPen, y, TopP, y, BottomP);
-                bggraph.DrawLine(WhitePen, y, TopP, y, TopP + 10);
-                bggraph.DrawLine(WhitePen, y, BottomP - 10, y, BottomP);
+                int x = LeftP + (i + 1) * X_Unit;
+                bggraph.DrawLine(GrayPen, x, TopP, x, BottomP);
+                bggraph.DrawLine(WhitePen, x, TopP, x, TopP + 10);
+                bggraph.DrawLine(WhitePen, x, BottomP - 10, x, BottomP);
             }
             pictureBox1.Image = bgbmp;
         }
@@ -289,16 +289,16 @@ namespace MC_300
              // ms on it, so they do not write a frame while the 0xc8 request is waiting for its
              // reply.
              auto2ResetEvent.Reset();
-            // The write index climbs to 539999 and then wraps to 800, not 0. That keeps n = timer
-            // - 800 from going negative and keeps n + 799 = timer - 1 inside the 540000-sample
-            // row.
-            if (timer < 540000 - 1)
+            // The write index climbs to 539999 and then wraps to 800, not 0. That keeps n =
+            // sampleIndex - 800 from going negative and keeps n + 799 = sampleIndex - 1 inside the
+            // 540000-sample row.
+            if (sampleIndex < 540000 - 1)
             {
-                timer++;
+                sampleIndex++;
             }
             else
             {
-                timer = 800;
+                sampleIndex = ShowWidth;
             }
 
             // Each tick draws on a fresh copy of the grid bitmap so earlier traces do not build
@@ -309,18 +309,18 @@ namespace MC_300
             // poll waits for it rather than rewrite the frame or take its reply.
             lock (main_form.dataFrame)
             {
-                ReadMotorData(timer);
+                ReadMotorData(sampleIndex);
             }
             auto2ResetEvent.Set();
-            // n is the first sample of the 800-wide window, so the window covers indices timer-800
-            // through timer-1, one sample per pixel column.
-            int n = timer - 800;
+            // n is the first sample of the 800-wide window, so the window covers indices
+            // sampleIndex-800 through sampleIndex-1, one sample per pixel column.
+            int n = sampleIndex - ShowWidth;
 
             for (int i = 0; i < 9; i++)
             {
                 // Labels count 20 samples per unit, and X_Unit/20 gives 5 units per grid column.
                 // With n = 1000 the nine labels read 10.0, 15.0 ... 50.0.
-                acgraph.DrawString(((i * X_Unit / 20d) + (n - 800) / 20d).ToString("0.0"), font, WhiteBrush, LiftP + i * X_Unit, BottomP);
+                acgraph.DrawString(((i * X_Unit / 20d) + (n - 800) / 20d).ToString("0.0"), font, WhiteBrush, LeftP + i * X_Unit, BottomP);
             }
 
             if (showSpd == 1)
@@ -368,13 +368,13 @@ namespace MC_300
                 acgraph.DrawString(((datalist[showdata1].min) + 10 * (datalist[showdata1].max - datalist[showdata1].min) / 10f).ToString("0.0"), font, BlueBrush, 0, BottomP - 10 * Y_Unit - 5);
                 // Maps a sample into 0..ShowHeight. With range -600..600 a zero sample gives 175
                 // and is drawn at BottomP - 175 = 200, the middle of the plot.
-                int y1 = (int)(((SampleData[showdata1, n] - datalist[showdata1].min) * ShowHeight) / (float)(datalist[showdata1].max - datalist[showdata1].min));
+                int y1 = (int)(((SampleData[showdata1, n] - datalist[showdata1].min) * ShowHeight) / (datalist[showdata1].max - datalist[showdata1].min));
                 int y2 = y1;
                 for (int i = 0; i < ShowWidth; i++)
                 {
-                    y2 = (int)(((SampleData[showdata1, n + i] - datalist[showdata1].min) * ShowHeight) / (float)(datalist[showdata1].max - datalist[showdata1].min));
+                    y2 = (int)(((SampleData[showdata1, n + i] - datalist[showdata1].min) * ShowHeight) / (datalist[showdata1].max - datalist[showdata1].min));
 
-                    acgraph.DrawLine(BluePen, LiftP + i, BottomP - y1, LiftP + i + 1, BottomP - y2);
+                    acgraph.DrawLine(BluePen, LeftP + i, BottomP - y1, LeftP + i + 1, BottomP - y2);
                     y1 = y2;
                 }
             }
@@ -421,13 +421,13 @@ namespace MC_300
                     acgraph.DrawString(((datalist[showdata2].min) + i * (datalist[showdata2].max - datalist[showdata2].min) / 10f).ToString("0"), font, RedBrush, RightP + 50, BottomP - i * Y_Unit - 5);
                 }
                 acgraph.DrawString(((datalist[showdata2].min) + 10 * (datalist[showdata2].max - datalist[showdata2].min) / 10f).ToString("0"), font, RedBrush, RightP + 50, BottomP - 10 * Y_Unit - 5);
-                int y1 = (int)(((SampleData[showdata2, n] - datalist[showdata2].min) * ShowHeight) / (float)(datalist[showdata2].max - datalist[showdata2].min));
+                int y1 = (int)(((SampleData[showdata2, n] - datalist[showdata2].min) * ShowHeight) / (datalist[showdata2].max - datalist[showdata2].min));
                 int y2 = y1;
                 for (int i = 0; i < ShowWidth; i++)
                 {
-                    y2 = (int)(((SampleData[showdata2, n + i] - datalist[showdata2].min) * ShowHeight) / (float)(datalist[showdata2].max - datalist[showdata2].min));
+                    y2 = (int)(((SampleData[showdata2, n + i] - datalist[showdata2].min) * ShowHeight) / (datalist[showdata2].max - datalist[showdata2].min));
 
-                    acgraph.DrawLine(RedPen, LiftP + i, BottomP - y1, LiftP + i + 1, BottomP - y2);
+                    acgraph.DrawLine(RedPen, LeftP + i, BottomP - y1, LeftP + i + 1, BottomP - y2);
                     y1 = y2;
                 }
             }
@@ -471,14 +471,14 @@ namespace MC_300
                     acgraph.DrawString(((datalist[showdata3].min) + i * (datalist[showdata3].max - datalist[showdata3].min) / 10f).ToString("0.00"), font, OrangeBrush, RightP, BottomP - i * Y_Unit - 5);
                 }
                 acgraph.DrawString(((datalist[showdata3].min) + 10 * (datalist[showdata3].max - datalist[showdata3].min) / 10f).ToString("0.00"), font, OrangeBrush, RightP, BottomP - 10 * Y_Unit - 5);
-                int y1 = (int)(((SampleData[showdata3, n] - datalist[showdata3].min) * ShowHeight) / (float)(datalist[showdata3].max - datalist[showdata3].min));
+                int y1 = (int)(((SampleData[showdata3, n] - datalist[showdata3].min) * ShowHeight) / (datalist[showdata3].max - datalist[showdata3].min));
                 int y2 = y1;
           
                 for (int i = 0; i < ShowWidth; i++)
                 {
-                    y2 = (int)(((SampleData[showdata3, n + i] - datalist[showdata3].min) * ShowHeight) / (float)(datalist[showdata3].max - datalist[showdata3].min));
+                    y2 = (int)(((SampleData[showdata3, n + i] - datalist[showdata3].min) * ShowHeight) / (datalist[showdata3].max - datalist[showdata3].min));
 
-                    acgraph.DrawLine(OrangePen, LiftP + i, BottomP - y1, LiftP + i + 1, BottomP - y2);
+                    acgraph.DrawLine(OrangePen, LeftP + i, BottomP - y1, LeftP + i + 1, BottomP - y2);
                     y1 = y2;
                 }
             }
@@ -569,22 +569,22 @@ namespace MC_300
                 // lost link stops showing the last received values.
                 if (CommError > 10)
                 {
-                    this.SampleData[0, counter]=0;
-                    this.SampleData[1, counter]=0;
-                    this.SampleData[2, counter]=0;
+                    this.SampleData[PHASE_CURRENT, counter]=0;
+                    this.SampleData[MOTOR_SPEED, counter]=0;
+                    this.SampleData[MOTOR_POSITION, counter]=0;
                     this.motorTemp = 0;
                     BattVolt.Text = "0";
 
-                    PhaseCurr.Text = this.SampleData[0, counter].ToString("0.000");
-                    MotorSpeed.Text = this.SampleData[1, counter].ToString("0.000");
-                    MotorPos.Text = this.SampleData[2, counter].ToString("0.0");
+                    PhaseCurr.Text = this.SampleData[PHASE_CURRENT, counter].ToString("0.000");
+                    MotorSpeed.Text = this.SampleData[MOTOR_SPEED, counter].ToString("0.000");
+                    MotorPos.Text = this.SampleData[MOTOR_POSITION, counter].ToString("0.0");
                     MotTemp.Text = this.motorTemp.ToString();
                 }
                 else
                 {
-                    PhaseCurr.Text = this.SampleData[0, counter].ToString("0.000");
-                    MotorSpeed.Text = this.SampleData[1, counter].ToString("0.000");
-                    MotorPos.Text = this.SampleData[2, counter].ToString("0.0");
+                    PhaseCurr.Text = this.SampleData[PHASE_CURRENT, counter].ToString("0.000");
+                    MotorSpeed.Text = this.SampleData[MOTOR_SPEED, counter].ToString("0.000");
+                    MotorPos.Text = this.SampleData[MOTOR_POSITION, counter].ToString("0.0");
                     MotTemp.Text = this.motorTemp.ToString();
                 }
 
@@ -633,7 +633,7 @@ namespace MC_300
         {
             FormBorderStyle = FormBorderStyle.None;
             // Restarting at 800 makes the first drawn window begin at sample 0.
-            timer = 800;
+            sampleIndex = ShowWidth;
 
             LastPosRef = 0;
             LastSpeedRef = 0;
@@ -657,12 +657,12 @@ namespace MC_300
 
             // Axis ranges start from the same CalData limits the command handlers check against.
             // Callback replaces them with auto-scaled values for every trace that is shown.
-            datalist[0].min = -main_form.CalData[4];
-            datalist[0].max = main_form.CalData[4];
-            datalist[1].min = -main_form.CalData[6];
-            datalist[1].max = main_form.CalData[6];
-            datalist[2].min = -main_form.CalData[10];
-            datalist[2].max = main_form.CalData[9];
+            datalist[PHASE_CURRENT].min = -main_form.CalData[4];
+            datalist[PHASE_CURRENT].max = main_form.CalData[4];
+            datalist[MOTOR_SPEED].min = -main_form.CalData[6];
+            datalist[MOTOR_SPEED].max = main_form.CalData[6];
+            datalist[MOTOR_POSITION].min = -main_form.CalData[10];
+            datalist[MOTOR_POSITION].max = main_form.CalData[9];
 
             // Every activation shows the current trace; PerformClick toggles it, so it is pressed
             // only while the trace is off. The block below starts the timer when it was on already.
@@ -674,16 +674,16 @@ namespace MC_300
             {
                 if (timerOpen == 0)
                 {
-                    m = new MTimer(100, 50000, 1, Callback);
-                    m.Open();
+                    pollTimer = new MTimer(100, 50000, 1, Callback);
+                    pollTimer.Open();
                     timerOpen = 1;
                 }
             }
             else
             {
-                if (m != null)
+                if (pollTimer != null)
                 {
-                    m.Dispose();
+                    pollTimer.Dispose();
                     timerOpen = 0;
                 }
             }
@@ -695,9 +695,9 @@ namespace MC_300
         /// </summary>
         private void pid_params_form_Deactivate(object sender, EventArgs e)
         {
-            if (m!=null)
+            if (pollTimer!=null)
             {
-                m.Dispose();
+                pollTimer.Dispose();
                 timerOpen = 0;
             }
             main_form.dataFrame.index = 0;
@@ -706,7 +706,7 @@ namespace MC_300
             stopBtn_Click(null, new EventArgs());
             timerOpen = 0;
             main_form.dataFrame.index = 0;
-            if (m != null) m.Dispose();
+            if (pollTimer != null) pollTimer.Dispose();
         }
 
         /// <summary>
@@ -753,16 +753,16 @@ namespace MC_300
             }
         }
 
-        private void SendIq_Click_1(object sender, EventArgs e)
+        private void SendIq_Click(object sender, EventArgs e)
         {
             lock (main_form.dataFrame)
             if (Single.TryParse(IqRef.Text, out _) && (auto2ResetEvent.WaitOne(20) || (timerOpen == 0)))
             {
                 main_form.dataFrame.setTxFrameCtlByte(0xC2, 4);
-                Single PosValue;
-                PosValue = Convert.ToSingle(IqRef.Text);
+                Single IqValue;
+                IqValue = Convert.ToSingle(IqRef.Text);
                 // The current limit is symmetric: ±CalData[4].
-                if ((PosValue > main_form.CalData[4]) || (PosValue < (-main_form.CalData[4])))
+                if ((IqValue > main_form.CalData[4]) || (IqValue < (-main_form.CalData[4])))
                 {
                     IqRef.Text = Convert.ToString(LastIqRef);
                 }
@@ -785,7 +785,7 @@ namespace MC_300
             }
         }
 
-        private void label16_Click(object sender, EventArgs e)
+        private void batt_voltage_text_Click(object sender, EventArgs e)
         {
 
         }
@@ -824,7 +824,7 @@ namespace MC_300
             }
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void motion_cmd_Click(object sender, EventArgs e)
         {
             lock (main_form.dataFrame)
             if (Single.TryParse(PosRef1.Text, out _) && Single.TryParse(SpeedRef1.Text, out _) && Single.TryParse(IqRef1.Text, out _)
@@ -835,9 +835,9 @@ namespace MC_300
                 // limits and the Last* fallbacks.
                 main_form.dataFrame.setTxFrameCtlByte(0xC3, 20);
 
-                Single PosValue;
-                PosValue = Convert.ToSingle(PosRef1.Text);
-                if ((PosValue > main_form.CalData[9]) || (PosValue < (-main_form.CalData[10])))
+                Single Value;
+                Value = Convert.ToSingle(PosRef1.Text);
+                if ((Value > main_form.CalData[9]) || (Value < (-main_form.CalData[10])))
                 {
                     PosRef1.Text = Convert.ToString(LastPosRef);
                 }
@@ -848,8 +848,8 @@ namespace MC_300
                     main_form.dataFrame.Txdata[i] = Bytes[i];
                 }
 
-                PosValue = Convert.ToSingle(SpeedRef1.Text);
-                if ((PosValue > main_form.CalData[6]) || (PosValue < (-main_form.CalData[6])))
+                Value = Convert.ToSingle(SpeedRef1.Text);
+                if ((Value > main_form.CalData[6]) || (Value < (-main_form.CalData[6])))
                 {
                     SpeedRef1.Text = Convert.ToString(LastSpeedRef);
                 }
@@ -860,8 +860,8 @@ namespace MC_300
                     main_form.dataFrame.Txdata[i+4] = Bytes[i];
                 }
 
-                PosValue = Convert.ToSingle(IqRef1.Text);
-                if ((PosValue > main_form.CalData[4]) || (PosValue < (-main_form.CalData[4])))
+                Value = Convert.ToSingle(IqRef1.Text);
+                if ((Value > main_form.CalData[4]) || (Value < (-main_form.CalData[4])))
                 {
                     IqRef1.Text = Convert.ToString(LastIqRef);
                 }
@@ -872,11 +872,11 @@ namespace MC_300
                     main_form.dataFrame.Txdata[i+8] = Bytes[i];
                 }
 
-                PosValue = Convert.ToSingle(motion_kp.Text);
+                Value = Convert.ToSingle(motion_kp.Text);
                 // kp and kd are only capped at 255 from above; no lower bound is applied here.
-                if ((PosValue > 255))
+                if ((Value > 255))
                 {
-                    PosValue = 255;
+                    Value = 255;
                     motion_kp.Text = Convert.ToString(255);
                 }
                 Bytes = BitConverter.GetBytes(Convert.ToSingle(motion_kp.Text));
@@ -884,10 +884,10 @@ namespace MC_300
                 {
                     main_form.dataFrame.Txdata[i + 12] = Bytes[i];
                 }
-                PosValue = Convert.ToSingle(motion_kd.Text);
-                if ((PosValue > 255))
+                Value = Convert.ToSingle(motion_kd.Text);
+                if ((Value > 255))
                 {
-                    PosValue = 255;
+                    Value = 255;
                     motion_kd.Text = Convert.ToString(255);
                 }
                 Bytes = BitConverter.GetBytes(Convert.ToSingle(motion_kd.Text));
@@ -909,16 +909,16 @@ namespace MC_300
             }
         }
 
-        private void SendSpeed_Click_1(object sender, EventArgs e)
+        private void SendSpeed_Click(object sender, EventArgs e)
         {
             lock (main_form.dataFrame)
             if (Single.TryParse(SpeedRef.Text, out _) && (auto2ResetEvent.WaitOne(20) || (timerOpen == 0)))
             {
                 main_form.dataFrame.setTxFrameCtlByte(0xC1, 4);
-                Single PosValue;
-                PosValue = Convert.ToSingle(SpeedRef.Text);
+                Single SpeedValue;
+                SpeedValue = Convert.ToSingle(SpeedRef.Text);
                 // The speed limit is symmetric: ±CalData[6].
-                if ((PosValue > main_form.CalData[6]) || (PosValue < (-main_form.CalData[6])))
+                if ((SpeedValue > main_form.CalData[6]) || (SpeedValue < (-main_form.CalData[6])))
                 {
                     SpeedRef.Text = Convert.ToString(LastSpeedRef);
                 }
@@ -985,7 +985,7 @@ namespace MC_300
         /// Each trace button toggles its flag. A timer is created only when none is open and is
         /// disposed once all three traces are off, so timerOpen prevents a second timer.
         /// </summary>
-        private void button1_Click_1(object sender, EventArgs e)
+        private void speedBtn_Click(object sender, EventArgs e)
         {
             if (showSpd == 0)
             {
@@ -1004,22 +1004,22 @@ namespace MC_300
             {
                 if (timerOpen == 0)
                 {
-                    m = new MTimer(100, 50000, 1, Callback);
-                    m.Open();
+                    pollTimer = new MTimer(100, 50000, 1, Callback);
+                    pollTimer.Open();
                     timerOpen = 1;
                 }
             }
             else
             {
-                if (m != null)
+                if (pollTimer != null)
                 {
-                    m.Dispose();
+                    pollTimer.Dispose();
                     timerOpen = 0;
                 }
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void posBtn_Click(object sender, EventArgs e)
         {
             if (showPos == 0)
             {
@@ -1038,22 +1038,22 @@ namespace MC_300
             {
                 if (timerOpen == 0)
                 {
-                    m = new MTimer(100, 50000, 1, Callback);
-                    m.Open();
+                    pollTimer = new MTimer(100, 50000, 1, Callback);
+                    pollTimer.Open();
                     timerOpen = 1;
                 }
             }
             else
             {
-                if (m != null)
+                if (pollTimer != null)
                 {
-                    m.Dispose();
+                    pollTimer.Dispose();
                     timerOpen = 0;
                 }
             }
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void iqBtn_Click(object sender, EventArgs e)
         {
             if (showIq == 0)
             {
@@ -1072,16 +1072,16 @@ namespace MC_300
             {
                 if (timerOpen == 0)
                 {
-                    m = new MTimer(100, 50000, 1, Callback);
-                    m.Open();
+                    pollTimer = new MTimer(100, 50000, 1, Callback);
+                    pollTimer.Open();
                     timerOpen = 1;
                 }
             }
             else
             {
-                if (m != null)
+                if (pollTimer != null)
                 {
-                    m.Dispose();
+                    pollTimer.Dispose();
                     timerOpen = 0;
                 }
             }
@@ -1195,7 +1195,7 @@ namespace MC_300
             this.batt_voltage_text.Size = new System.Drawing.Size(55, 14);
             this.batt_voltage_text.TabIndex = 79;
             this.batt_voltage_text.Text = "母线电压";
-            this.batt_voltage_text.Click += new System.EventHandler(this.label16_Click);
+            this.batt_voltage_text.Click += new System.EventHandler(this.batt_voltage_text_Click);
             // 
             // label9
             // 
@@ -1538,7 +1538,7 @@ namespace MC_300
             this.motion_cmd.TabIndex = 96;
             this.motion_cmd.Text = "运控指令";
             this.motion_cmd.UseVisualStyleBackColor = false;
-            this.motion_cmd.Click += new System.EventHandler(this.button4_Click);
+            this.motion_cmd.Click += new System.EventHandler(this.motion_cmd_Click);
             // 
             // motion_kd
             // 
@@ -1655,7 +1655,7 @@ namespace MC_300
             this.SendSpeed.TabIndex = 90;
             this.SendSpeed.Text = "速度指令";
             this.SendSpeed.UseVisualStyleBackColor = false;
-            this.SendSpeed.Click += new System.EventHandler(this.SendSpeed_Click_1);
+            this.SendSpeed.Click += new System.EventHandler(this.SendSpeed_Click);
             // 
             // SendIq
             // 
@@ -1673,7 +1673,7 @@ namespace MC_300
             this.SendIq.TabIndex = 86;
             this.SendIq.Text = "电流指令";
             this.SendIq.UseVisualStyleBackColor = false;
-            this.SendIq.Click += new System.EventHandler(this.SendIq_Click_1);
+            this.SendIq.Click += new System.EventHandler(this.SendIq_Click);
             // 
             // AccPosBtn
             // 
@@ -1786,7 +1786,7 @@ namespace MC_300
             this.iqBtn.TabIndex = 112;
             this.iqBtn.Text = "IQ曲线";
             this.iqBtn.UseVisualStyleBackColor = false;
-            this.iqBtn.Click += new System.EventHandler(this.button3_Click);
+            this.iqBtn.Click += new System.EventHandler(this.iqBtn_Click);
             // 
             // pictureBox1
             // 
@@ -1813,7 +1813,7 @@ namespace MC_300
             this.posBtn.TabIndex = 111;
             this.posBtn.Text = "位置曲线";
             this.posBtn.UseVisualStyleBackColor = false;
-            this.posBtn.Click += new System.EventHandler(this.button2_Click);
+            this.posBtn.Click += new System.EventHandler(this.posBtn_Click);
             // 
             // speedBtn
             // 
@@ -1831,7 +1831,7 @@ namespace MC_300
             this.speedBtn.TabIndex = 109;
             this.speedBtn.Text = "转速曲线";
             this.speedBtn.UseVisualStyleBackColor = false;
-            this.speedBtn.Click += new System.EventHandler(this.button1_Click_1);
+            this.speedBtn.Click += new System.EventHandler(this.speedBtn_Click);
             // 
             // uiPanel3
             // 
