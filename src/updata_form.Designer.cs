@@ -60,7 +60,7 @@ namespace MC_300
             this.MotorID = new System.Windows.Forms.TextBox();
             this.motor_id_text = new System.Windows.Forms.Label();
             this.ReadDataBtn = new System.Windows.Forms.Button();
-            this.button2 = new System.Windows.Forms.Button();
+            this.RestoreBtn = new System.Windows.Forms.Button();
             this.motor_info_text = new Sunny.UI.UILabel();
             this.uiPanel2 = new Sunny.UI.UIPanel();
             this.update_text = new Sunny.UI.UILabel();
@@ -122,7 +122,7 @@ namespace MC_300
             this.uiPanel1.Controls.Add(this.protect_info_text);
             this.uiPanel1.Controls.Add(this.version_info_text);
             this.uiPanel1.Controls.Add(this.ReadDataBtn);
-            this.uiPanel1.Controls.Add(this.button2);
+            this.uiPanel1.Controls.Add(this.RestoreBtn);
             this.uiPanel1.Controls.Add(this.motor_info_text);
             this.uiPanel1.FillColor = System.Drawing.Color.DarkGray;
             this.uiPanel1.Font = new System.Drawing.Font("微软雅黑", 12F);
@@ -627,16 +627,16 @@ namespace MC_300
             this.ReadDataBtn.UseVisualStyleBackColor = true;
             this.ReadDataBtn.Click += new System.EventHandler(this.ReadDataBtn_Click);
             // 
-            // button2
+            // RestoreBtn
             // 
-            this.button2.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.button2.Location = new System.Drawing.Point(737, 332);
-            this.button2.Name = "button2";
-            this.button2.Size = new System.Drawing.Size(150, 30);
-            this.button2.TabIndex = 215;
-            this.button2.Text = "恢复出厂设置";
-            this.button2.UseVisualStyleBackColor = true;
-            this.button2.Click += new System.EventHandler(this.button2_Click);
+            this.RestoreBtn.Font = new System.Drawing.Font("Arial", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.RestoreBtn.Location = new System.Drawing.Point(737, 332);
+            this.RestoreBtn.Name = "RestoreBtn";
+            this.RestoreBtn.Size = new System.Drawing.Size(150, 30);
+            this.RestoreBtn.TabIndex = 215;
+            this.RestoreBtn.Text = "恢复出厂设置";
+            this.RestoreBtn.UseVisualStyleBackColor = true;
+            this.RestoreBtn.Click += new System.EventHandler(this.RestoreBtn_Click);
             // 
             // motor_info_text
             // 
@@ -723,7 +723,7 @@ namespace MC_300
         private System.Windows.Forms.TextBox motorName;
         private System.Windows.Forms.TextBox MotorID;
         private System.Windows.Forms.Label motor_id_text;
-        private System.Windows.Forms.Button button2;
+        private System.Windows.Forms.Button RestoreBtn;
         private System.Windows.Forms.Button ReadDataBtn;
         private System.Windows.Forms.TextBox SecondEncoderEn;
         private System.Windows.Forms.Label second_encode_text;

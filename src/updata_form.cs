@@ -71,7 +71,7 @@ namespace MC_300
             gear_radio_text.Text = "Gear Radio";
             ReadDataBtn.Text = "Read Data";
             WriteDataBtn.Text = "Write Data";
-            button2.Text = "Restore Factory Setting";
+            RestoreBtn.Text = "Restore Factory Setting";
             update_text.Text = "Update";
             Loadfile.Text = "Load File";
             Updata.Text = "Update File";
@@ -443,14 +443,14 @@ namespace MC_300
                         // erased nor programmed, and only the application is replaced. Payload:
                         // start 0x10003000 then end 0x10004000, both big-endian.
                         main_form.dataFrame.setTxFrameCtlByte(0xB2, 8);
-                        main_form.dataFrame.Txdata[0] = (byte)(0x10);
-                        main_form.dataFrame.Txdata[1] = (byte)(0x00);
-                        main_form.dataFrame.Txdata[2] = (byte)(0x30);
-                        main_form.dataFrame.Txdata[3] = (byte)(0x00);
-                        main_form.dataFrame.Txdata[4] = (byte)(0x10);
-                        main_form.dataFrame.Txdata[5] = (byte)(0x00);
-                        main_form.dataFrame.Txdata[6] = (byte)(0x40);
-                        main_form.dataFrame.Txdata[7] = (byte)(0x00);
+                        main_form.dataFrame.Txdata[0] = 0x10;
+                        main_form.dataFrame.Txdata[1] = 0x00;
+                        main_form.dataFrame.Txdata[2] = 0x30;
+                        main_form.dataFrame.Txdata[3] = 0x00;
+                        main_form.dataFrame.Txdata[4] = 0x10;
+                        main_form.dataFrame.Txdata[5] = 0x00;
+                        main_form.dataFrame.Txdata[6] = 0x40;
+                        main_form.dataFrame.Txdata[7] = 0x00;
                         main_form.dataFrame.TxdataCopyToFrame();
                         main_form.dataFrame.checkTxFrame();
                         main_form.mySerialPort.Write(main_form.dataFrame.Txframe,
@@ -497,14 +497,14 @@ namespace MC_300
                     main_form.dataFrame.setTxFrameCtlByte(0xB2, 8);
                     // Erases the whole application region, 0x10004000 to 0x1001F000, whatever the
                     // size of the loaded file.
-                    main_form.dataFrame.Txdata[0] = (byte)(0x10);
-                    main_form.dataFrame.Txdata[1] = (byte)(0x00);
-                    main_form.dataFrame.Txdata[2] = (byte)(0x40);
-                    main_form.dataFrame.Txdata[3] = (byte)(0x00);
-                    main_form.dataFrame.Txdata[4] = (byte)(0x10);
-                    main_form.dataFrame.Txdata[5] = (byte)(0x01);
-                    main_form.dataFrame.Txdata[6] = (byte)(0xF0);
-                    main_form.dataFrame.Txdata[7] = (byte)(0x00);
+                    main_form.dataFrame.Txdata[0] = 0x10;
+                    main_form.dataFrame.Txdata[1] = 0x00;
+                    main_form.dataFrame.Txdata[2] = 0x40;
+                    main_form.dataFrame.Txdata[3] = 0x00;
+                    main_form.dataFrame.Txdata[4] = 0x10;
+                    main_form.dataFrame.Txdata[5] = 0x01;
+                    main_form.dataFrame.Txdata[6] = 0xF0;
+                    main_form.dataFrame.Txdata[7] = 0x00;
                     main_form.dataFrame.TxdataCopyToFrame();
                     main_form.dataFrame.checkTxFrame();
                     main_form.mySerialPort.Write(main_form.dataFrame.Txframe,
@@ -635,14 +635,14 @@ namespace MC_300
                         updata_status.Text = "CheckSum Data。";
                         updata_status.ForeColor = Color.SpringGreen;
                         main_form.dataFrame.setTxFrameCtlByte(0xB4, 9);
-                        main_form.dataFrame.Txdata[0] = (byte)(0x10);
-                        main_form.dataFrame.Txdata[1] = (byte)(0x00);
-                        main_form.dataFrame.Txdata[2] = (byte)(0x30);
-                        main_form.dataFrame.Txdata[3] = (byte)(0x00);
-                        main_form.dataFrame.Txdata[4] = (byte)(0x10);
-                        main_form.dataFrame.Txdata[5] = (byte)(0x00);
-                        main_form.dataFrame.Txdata[6] = (byte)(0x40);
-                        main_form.dataFrame.Txdata[7] = (byte)(0x00);
+                        main_form.dataFrame.Txdata[0] = 0x10;
+                        main_form.dataFrame.Txdata[1] = 0x00;
+                        main_form.dataFrame.Txdata[2] = 0x30;
+                        main_form.dataFrame.Txdata[3] = 0x00;
+                        main_form.dataFrame.Txdata[4] = 0x10;
+                        main_form.dataFrame.Txdata[5] = 0x00;
+                        main_form.dataFrame.Txdata[6] = 0x40;
+                        main_form.dataFrame.Txdata[7] = 0x00;
                         // This is an 8-bit wraparound sum over all 4096 bytes, including the 0xFF
                         // fill. Example: an image that is all 0xFF gives 4096 * 255 mod 256 = 0.
                         byte checksum = 0;
@@ -767,10 +767,10 @@ namespace MC_300
                     updata_status.Text = "CheckSum App。";
                     updata_status.ForeColor = Color.SpringGreen;
                     main_form.dataFrame.setTxFrameCtlByte(0xB4, 9);
-                    main_form.dataFrame.Txdata[0] = (byte)(0x10);
-                    main_form.dataFrame.Txdata[1] = (byte)(0x00);
-                    main_form.dataFrame.Txdata[2] = (byte)(0x40);
-                    main_form.dataFrame.Txdata[3] = (byte)(0x00);
+                    main_form.dataFrame.Txdata[0] = 0x10;
+                    main_form.dataFrame.Txdata[1] = 0x00;
+                    main_form.dataFrame.Txdata[2] = 0x40;
+                    main_form.dataFrame.Txdata[3] = 0x00;
                     // The end address is sent big-endian. The checksum below covers exactly the
                     // bytes from the region start up to this address.
                     main_form.dataFrame.Txdata[4] = (byte)(CodeEndAddress >> 24);
@@ -947,7 +947,7 @@ namespace MC_300
             }
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void RestoreBtn_Click(object sender, EventArgs e)
         {
             OpenFileDialog open_file = new OpenFileDialog();
             open_file.Filter = "Files (*.hex)|*.hex;";
@@ -1100,9 +1100,8 @@ namespace MC_300
         {
             if (show == 1)
             {
-                byte[] byte_motor_name = new byte[20];
                 // Characters outside ASCII become '?'.
-                byte_motor_name = System.Text.Encoding.ASCII.GetBytes(motorName.Text);
+                byte[] byte_motor_name = System.Text.Encoding.ASCII.GetBytes(motorName.Text);
                 int motornamesz = System.Text.Encoding.ASCII.GetByteCount(motorName.Text);
                 // Name slots are padded with spaces (0x20) so that a shorter name clears the old
                 // tail.

@@ -83,7 +83,7 @@ namespace MC_300.Tests
                 float[] table = (float[])main_form.CalData.Clone();
                 table[0] = 1;
                 table[64] = 303;
-                Click(page, "button2", Hex.File(drive, table, 0));
+                Click(page, "RestoreBtn", Hex.File(drive, table, 0));
                 Click(page, "Loadfile", Hex.File(drive, new float[256], 16, 32));
                 Click(page, "Updata");
 

@@ -103,11 +103,11 @@ namespace MC_300.Tests
                 table[64] = 301;
                 // A cancelled file dialog restores nothing, not even the table of a file loaded to update.
                 Click(page, "Loadfile", Hex.File(drive, table, 1));
-                Assert.Empty(Click(page, "button2"));
+                Assert.Empty(Click(page, "RestoreBtn"));
                 Assert.Equal("Restore Factory Setting Failture.", Text(page, "updata_status"));
                 Assert.Equal(0, drive.Count("0x05"));
 
-                Assert.Equal(new[] { "Write Data Success." }, Click(page, "button2", Hex.File(drive, table, 0)));
+                Assert.Equal(new[] { "Write Data Success." }, Click(page, "RestoreBtn", Hex.File(drive, table, 0)));
                 Assert.Equal("Restore Factory Setting OK.", Text(page, "updata_status"));
 
                 main_form.CalData[64] = 0;
