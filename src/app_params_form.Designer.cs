@@ -121,7 +121,7 @@ namespace MC_300
             this.getEncodeData.TabIndex = 178;
             this.getEncodeData.Text = "设置";
             this.getEncodeData.UseVisualStyleBackColor = true;
-            this.getEncodeData.Click += new System.EventHandler(this.getEncodeData_Click_1);
+            this.getEncodeData.Click += new System.EventHandler(this.getEncodeData_Click);
             // 
             // SpdKiMax
             // 

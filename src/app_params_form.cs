@@ -155,7 +155,7 @@ namespace MC_300
             }
         }
 
-        private void getEncodeData_Click_1(object sender, EventArgs e)
+        private void getEncodeData_Click(object sender, EventArgs e)
         {
             // Command 0x03 asks the device for its current encoder position; the reply is taken as
             // the new motor zero point.
@@ -166,7 +166,7 @@ namespace MC_300
 
             // A reply counts only if it arrives within 500 ms and carries command 3; a late or
             // different frame gives "Setting Failure."
-            if ((main_form.autoResetEvent.WaitOne(500) == true) && (main_form.dataFrame.Rxcommand == 3))
+            if (main_form.autoResetEvent.WaitOne(500) && (main_form.dataFrame.Rxcommand == 3))
             {
                 // The first four bytes of Rxdata are read as a float in the machine's byte order
                 // and shown in pulses.

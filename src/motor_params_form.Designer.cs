@@ -78,7 +78,7 @@ namespace MC_300
             this.ReadDataBtn.TabIndex = 172;
             this.ReadDataBtn.Text = "读取数据";
             this.ReadDataBtn.UseVisualStyleBackColor = false;
-            this.ReadDataBtn.Click += new System.EventHandler(this.ReadDataBtn_Click_1);
+            this.ReadDataBtn.Click += new System.EventHandler(this.ReadDataBtn_Click);
             // 
             // WriteDataBtn
             // 
@@ -90,7 +90,7 @@ namespace MC_300
             this.WriteDataBtn.TabIndex = 171;
             this.WriteDataBtn.Text = "写入数据";
             this.WriteDataBtn.UseVisualStyleBackColor = false;
-            this.WriteDataBtn.Click += new System.EventHandler(this.WriteDataBtn_Click_1);
+            this.WriteDataBtn.Click += new System.EventHandler(this.WriteDataBtn_Click);
             // 
             // current_loop_kp_text
             // 

@@ -217,7 +217,7 @@ namespace MC_300
 
         }
 
-        private void ReadDataBtn_Click_1(object sender, EventArgs e)
+        private void ReadDataBtn_Click(object sender, EventArgs e)
         {
             // Clears the flag so the table is read again. The fields are refreshed only if that
             // read succeeds.
@@ -231,7 +231,7 @@ namespace MC_300
 
         }
 
-        private void WriteDataBtn_Click_1(object sender, EventArgs e)
+        private void WriteDataBtn_Click(object sender, EventArgs e)
         {
             // The current edits must reach the table before WriteCalData sends it.
             if (!savedata())
