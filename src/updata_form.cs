@@ -881,7 +881,6 @@ namespace MC_300
             show = 1;
             string str_motor_name;
             byte[] byte_motor_name = new byte[15];
-            uint motor_id_temp;
 
             for (uint i = 0; i < 15; i++)
             {
@@ -890,8 +889,7 @@ namespace MC_300
             // Slot values above 0x7F decode as '?'.
             str_motor_name = System.Text.Encoding.ASCII.GetString(byte_motor_name);
 
-            motor_id_temp = (uint)(main_form.CalData[64]);
-            MotorID.Text = motor_id_temp.ToString();
+            MotorID.Text = ((uint)main_form.CalData[64]).ToString();
             motorName.Text = str_motor_name;
             NomCurr.Text = (main_form.CalData[4]).ToString("0");                        //额定电流
             MaxPhaseCurr.Text = (main_form.CalData[2]).ToString("0");
